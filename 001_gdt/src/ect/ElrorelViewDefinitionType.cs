@@ -444,7 +444,7 @@ namespace ect {
 		public gdt.Indicator GetCustomerIndicatorAt(int index) {
 			// The value is rebuilt from the element's text. Changing the returned Indicator does
 			// not touch the document; write it back with ReplaceCustomerIndicatorAt.
-			return new gdt.Indicator(this.GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "CustomerIndicator", index)));
+			return new gdt.Indicator(GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "CustomerIndicator", index)));
 		}
 		public gdt.Indicator GetCustomerIndicator() {
 			return GetCustomerIndicatorAt(0);
@@ -506,7 +506,7 @@ namespace ect {
 		}
 	
 		public gdt.Indicator GetSupplierIndicatorAt(int index) {
-			return new gdt.Indicator(this.GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "SupplierIndicator", index)));
+			return new gdt.Indicator(GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "SupplierIndicator", index)));
 		}
 		public gdt.Indicator GetSupplierIndicator() {
 			return GetSupplierIndicatorAt(0);
@@ -569,7 +569,7 @@ namespace ect {
 		public QualificationType GetQualificationAt(int index) {
 			// Unlike the usage path and overwritten names, Qualification is read as element text,
 			// not as a node wrapper. The result is detached from the document.
-			return new QualificationType(this.GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "Qualification", index)));
+			return new QualificationType(GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "Qualification", index)));
 		}
 		public QualificationType GetQualification() {
 			return GetQualificationAt(0);

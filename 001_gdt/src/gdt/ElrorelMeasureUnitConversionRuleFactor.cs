@@ -232,23 +232,23 @@ namespace gdt
 		///<summary>
 		/// Indexed accessor for ElrorelMeasureUnitConversionRuleFactorValue
 		///</summary>
-		public Altova.Types.FloatValue GetElrorelMeasureUnitConversionRuleFactorValueAt(int index)
+		public gdt.FloatValue GetElrorelMeasureUnitConversionRuleFactorValueAt(int index)
 		{
 			// The child's text is turned into a FloatValue on every call, so the number is never
 			// cached and edits to the text show up on the next read.
-			return new Altova.Types.FloatValue(GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ElrorelMeasureUnitConversionRuleFactorValue", index)));
+			return new gdt.FloatValue(GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ElrorelMeasureUnitConversionRuleFactorValue", index)));
 		}
 		///<summary>
 		/// Non-Indexed accessor for ElrorelMeasureUnitConversionRuleFactorValue
 		///</summary>
-		public Altova.Types.FloatValue GetElrorelMeasureUnitConversionRuleFactorValue()
+		public gdt.FloatValue GetElrorelMeasureUnitConversionRuleFactorValue()
 		{
 			return GetElrorelMeasureUnitConversionRuleFactorValueAt(0);
 		}
 		///<summary>
 		/// Non-Indexed accessor for ElrorelMeasureUnitConversionRuleFactorValue
 		///</summary>
-		public Altova.Types.FloatValue ElrorelMeasureUnitConversionRuleFactorValue
+		public gdt.FloatValue ElrorelMeasureUnitConversionRuleFactorValue
 		{
 			get
 			{
@@ -276,21 +276,21 @@ namespace gdt
 		///<summary>
 		/// Add for ElrorelMeasureUnitConversionRuleFactorValue
 		///</summary>
-		public void AddElrorelMeasureUnitConversionRuleFactorValue(Altova.Types.FloatValue newValue)
+		public void AddElrorelMeasureUnitConversionRuleFactorValue(gdt.FloatValue newValue)
 		{
 			AppendDomChild(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ElrorelMeasureUnitConversionRuleFactorValue", newValue.ToString(), 1);
 		}
 		///<summary>
 		/// Insert for ElrorelMeasureUnitConversionRuleFactorValue
 		///</summary>
-		public void InsertElrorelMeasureUnitConversionRuleFactorValueAt(Altova.Types.FloatValue newValue, int index)
+		public void InsertElrorelMeasureUnitConversionRuleFactorValueAt(gdt.FloatValue newValue, int index)
 		{
 			InsertDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ElrorelMeasureUnitConversionRuleFactorValue", index, newValue.ToString());
 		}
 		///<summary>
 		/// Replace for ElrorelMeasureUnitConversionRuleFactorValue
 		///</summary>
-		public void ReplaceElrorelMeasureUnitConversionRuleFactorValueAt(Altova.Types.FloatValue newValue, int index)
+		public void ReplaceElrorelMeasureUnitConversionRuleFactorValueAt(gdt.FloatValue newValue, int index)
 		{
 			ReplaceDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ElrorelMeasureUnitConversionRuleFactorValue", index, newValue.ToString());
 		}
@@ -415,7 +415,7 @@ namespace gdt
 				nIndex++;
 				return(nIndex < parent.ElrorelMeasureUnitConversionRuleFactorValueCount);
 			}
-			public Altova.Types.FloatValue Current
+			public gdt.FloatValue Current
 			{
 				get
 				{

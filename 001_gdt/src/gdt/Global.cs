@@ -293,7 +293,7 @@ namespace gdt
 		{
 			// The element's text is parsed into a FloatValue, so the result is a separate value.
 			// Changing it does not write back to the document.
-			return new FloatValue(this.GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "FloatValue", index)));
+			return new FloatValue(GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "FloatValue", index)));
 		}
 		public FloatValue GetFloatValue()
 		{
@@ -369,7 +369,7 @@ namespace gdt
 		}
 		public FloatValue GetLowerFloatValueAt(int index)
 		{
-			return new FloatValue(this.GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "LowerFloatValue", index)));
+			return new FloatValue(GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "LowerFloatValue", index)));
 		}
 		public FloatValue GetLowerFloatValue()
 		{
@@ -439,7 +439,7 @@ namespace gdt
 		}
 		public FloatValue GetUpperFloatValueAt(int index)
 		{
-			return new FloatValue(this.GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "UpperFloatValue", index)));
+			return new FloatValue(GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "UpperFloatValue", index)));
 		}
 		public FloatValue GetUpperFloatValue()
 		{
@@ -601,7 +601,7 @@ namespace gdt
 		}
 		public FloatValue GetFloatValueAt(int index)
 		{
-			return new FloatValue(this.GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "FloatValue", index)));
+			return new FloatValue(GetDomNodeValue(this.GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "FloatValue", index)));
 		}
 		public FloatValue GetFloatValue()
 		{
