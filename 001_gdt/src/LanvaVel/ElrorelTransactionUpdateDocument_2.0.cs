@@ -1,6 +1,3 @@
-using gdt = Gdt_1_0_1;
-using teccor = TeccorCommand_1_0;
-using ontoml = ontoml_1_0_2_0_0;
 
 namespace LanvaVel
 {

@@ -199,7 +199,7 @@ namespace MiraRel
 				{
 					XmlNode DomNode = GetDomChildAt(NodeType.Element, "", "View", i);
 					InternalAdjustPrefix(DomNode, true);
-					gdt.View childObject = new gdt.View(DomNode);
+					ect.ElrorelViewType childObject = new ect.ElrorelViewType(DomNode);
 					childObject.AdjustPrefix();
 				}
 			}
@@ -2354,17 +2354,17 @@ namespace MiraRel
 			return HasDomChild(NodeType.Element, "", "View");
 		}
 
-		public gdt.View GetViewAt(int index)
+		public ect.ElrorelViewType GetViewAt(int index)
 		{
-			return new gdt.View(GetDomChildAt(NodeType.Element, "", "View", index));
+			return new ect.ElrorelViewType(GetDomChildAt(NodeType.Element, "", "View", index));
 		}
 
-		public gdt.View GetView()
+		public ect.ElrorelViewType GetView()
 		{
 			return GetViewAt(0);
 		}
 
-		public gdt.View View
+		public ect.ElrorelViewType View
 		{
 			get
 			{
@@ -2383,18 +2383,18 @@ namespace MiraRel
 				RemoveViewAt(0);
 		}
 
-		public void AddView(gdt.View newValue)
+		public void AddView(ect.ElrorelViewType newValue)
 		{
 			// Ordinal 14, after ElrorelMeasureUnitConversionRule and before DictionaryName.
 			AppendDomElement("", "View", newValue, 14);
 		}
 
-		public void InsertViewAt(gdt.View newValue, int index)
+		public void InsertViewAt(ect.ElrorelViewType newValue, int index)
 		{
 			InsertDomElementAt("", "View", index, newValue);
 		}
 
-		public void ReplaceViewAt(gdt.View newValue, int index)
+		public void ReplaceViewAt(ect.ElrorelViewType newValue, int index)
 		{
 			ReplaceDomElementAt("", "View", index, newValue);
 		}
@@ -2436,7 +2436,7 @@ namespace MiraRel
 				// unchanged, and the next step reads the following index.
 				return(nIndex < parent.ViewCount);
 			}
-			public gdt.View Current
+			public ect.ElrorelViewType Current
 			{
 				get { return(parent.GetViewAt(nIndex));}
 			}

@@ -1,4 +1,4 @@
-namespace bridavan {
+namespace gdt {
    public class DefinedPropertyTypeClassSetType : Altova.Types.SchemaString {
       public DefinedPropertyTypeClassSetType() {}
       public DefinedPropertyTypeClassSetType(string newValue) : base(newValue) { Validate(); } public DefinedPropertyTypeClassSetType(Altova.Types.SchemaString newValue) : base(newValue) { Validate(); }

@@ -1,6 +1,6 @@
 using System;
 
-namespace bridavan {
+namespace gdt {
    /// <summary>
    /// Wraps an element whose text is the description and which may carry one languageCode
    /// attribute.

@@ -1,4 +1,4 @@
-namespace bridavan {
+namespace gdt {
    /// <summary>
    /// Wraps the dictionary information element. Its children are all in one namespace:
    /// OriginatorReference, MajorVersion and MinorVersion (exactly one each by schema), then

@@ -1,4 +1,4 @@
-namespace bridavan
+namespace gdt
 {
 using System;
 using Altova.Types;

@@ -1,4 +1,4 @@
-namespace bridavan
+namespace gdt
 {
 	/// <summary>
 	/// Wraps one product-reference element; every accessor reads or writes the live DOM, so two

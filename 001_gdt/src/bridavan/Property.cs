@@ -1,6 +1,6 @@
 using System;
 
-namespace bridavan
+namespace gdt
 {
 	public partial class Property : Altova.Xml.Node
 	{

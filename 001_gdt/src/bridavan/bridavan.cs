@@ -3,7 +3,7 @@ using System.Xml;
 using Altova.Types;
 
 #pragma warning disable 108, 1591
-namespace bridavan
+namespace gdt
 {
 	/* definition for complexType PropertyDataType */
 	public partial class PropertyDataType : Altova.Xml.Node
@@ -237,7 +237,7 @@ namespace bridavan
 			/// The DateTime getters hand back values, so changing a yielded DateTime leaves the
 			/// stored child untouched.
 			/// </summary>
-			public System.DateTime Current {
+			public DateTime Current {
 				get {
 					return(parent.GetCreationDateTimeAt(nIndex));
 				}
@@ -288,7 +288,7 @@ namespace bridavan
 				nIndex++;
 				return (nIndex < parent.VersionDateTimeCount);
 			}
-			public System.DateTime Current {
+			public DateTime Current {
 				get {
 					return(parent.GetVersionDateTimeAt(nIndex));
 				}
@@ -335,7 +335,7 @@ namespace bridavan
 				nIndex++;
 				return (nIndex < parent.RevisionDateTimeCount);
 			}
-			public System.DateTime Current {
+			public DateTime Current {
 				get {
 					return(parent.GetRevisionDateTimeAt(nIndex));
 				}
@@ -382,7 +382,7 @@ namespace bridavan
 				nIndex++;
 				return (nIndex < parent.StatusDateTimeCount);
 			}
-			public System.DateTime Current {
+			public DateTime Current {
 				get {
 					return(parent.GetStatusDateTimeAt(nIndex));
 				}

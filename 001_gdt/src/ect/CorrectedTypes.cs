@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Collections;
 using System.ComponentModel;
-using gdt = ect.gdt;
 
 namespace ect 
 {

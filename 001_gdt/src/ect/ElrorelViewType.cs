@@ -622,7 +622,7 @@ namespace ect
 		/// siblings. Each call builds a new wrapper around the child node.
 		/// </summary>
 		public gdt.DictionaryInformationType GetDictionaryInformationAt(int index) {
-			return new ect.gdt.DictionaryInformationType(GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "DictionaryInformation", index));
+			return new gdt.DictionaryInformationType(GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "DictionaryInformation", index));
 		}
 		/// <summary>
 		/// Reads index 0, so at least one DictionaryInformation child must exist.
@@ -647,17 +647,17 @@ namespace ect
 		
 		
 		
-		public void AddDictionaryInformation(ect.gdt.DictionaryInformationType newValue) {
+		public void AddDictionaryInformation(gdt.DictionaryInformationType newValue) {
 			// The last argument runs from 0 to 8 across the Add methods, in the same order the
 			// child kinds are declared in this class. Keep that sequence in step if a kind is
 			// added or moved. Insert and Replace take a position among children of this name
 			// instead.
 			AppendDomElement("urn:x-elrorel:schema:core", "DictionaryInformation", newValue, 0);
 		}
-		public void InsertDictionaryInformationAt(ect.gdt.DictionaryInformationType newValue, int index) {
+		public void InsertDictionaryInformationAt(gdt.DictionaryInformationType newValue, int index) {
 			InsertDomElementAt("urn:x-elrorel:schema:core", "DictionaryInformation", index, newValue);
 		}
-		public void ReplaceDictionaryInformationAt(ect.gdt.DictionaryInformationType newValue, int index) {
+		public void ReplaceDictionaryInformationAt(gdt.DictionaryInformationType newValue, int index) {
 			ReplaceDomElementAt("urn:x-elrorel:schema:core", "DictionaryInformation", index, newValue);
 		}
 		
@@ -712,15 +712,15 @@ namespace ect
 		
 		
 		
-		public void AddGUID2(ect.gdt.ElrorelGUID newValue) {
+		public void AddGUID2(gdt.ElrorelGUID newValue) {
 			// Calling ToString on a null newValue throws NullReferenceException before the DOM is
 			// touched. The same holds for every text-valued Add, Insert and Replace below.
 			AppendDomChild(NodeType.Element, "urn:x-elrorel:schema:core", "GUID2", newValue.ToString(), 1);
 		}
-		public void InsertGUID2At(ect.gdt.ElrorelGUID newValue, int index) {
+		public void InsertGUID2At(gdt.ElrorelGUID newValue, int index) {
 			InsertDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "GUID2", index, newValue.ToString());
 		}
-		public void ReplaceGUID2At(ect.gdt.ElrorelGUID newValue, int index) {
+		public void ReplaceGUID2At(gdt.ElrorelGUID newValue, int index) {
 			ReplaceDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "GUID2", index, newValue.ToString());
 		}
 		
@@ -757,7 +757,7 @@ namespace ect
 		public gdt.Name GetNameAt(int index) {
 			// Name is a structured child, so the wrapper is built on the node itself rather than
 			// on its text.
-			return new ect.gdt.Name(GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "Name", index));
+			return new gdt.Name(GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "Name", index));
 		}
 		public gdt.Name GetName() {
 			return GetNameAt(0);
@@ -777,14 +777,14 @@ namespace ect
 		
 		
 		
-		public void AddName(ect.gdt.Name newValue) {
+		public void AddName(gdt.Name newValue) {
 			// Name may repeat, so each call adds one more Name element.
 			AppendDomElement("urn:x-elrorel:schema:core", "Name", newValue, 2);
 		}
-		public void InsertNameAt(ect.gdt.Name newValue, int index) {
+		public void InsertNameAt(gdt.Name newValue, int index) {
 			InsertDomElementAt("urn:x-elrorel:schema:core", "Name", index, newValue);
 		}
-		public void ReplaceNameAt(ect.gdt.Name newValue, int index) {
+		public void ReplaceNameAt(gdt.Name newValue, int index) {
 			ReplaceDomElementAt("urn:x-elrorel:schema:core", "Name", index, newValue);
 		}
 		
@@ -820,7 +820,7 @@ namespace ect
 		/// written back through ToString.
 		/// </summary>
 		public gdt.DateTime GetExportDateTimeAt(int index) {
-			return new ect.gdt.DateTime(GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "ExportDateTime", index)));
+			return new gdt.DateTime(GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "ExportDateTime", index)));
 		}
 		public gdt.DateTime GetExportDateTime() {
 			return GetExportDateTimeAt(0);
@@ -840,13 +840,13 @@ namespace ect
 		
 		
 		
-		public void AddExportDateTime(ect.gdt.DateTime newValue) {
+		public void AddExportDateTime(gdt.DateTime newValue) {
 			AppendDomChild(NodeType.Element, "urn:x-elrorel:schema:core", "ExportDateTime", newValue.ToString(), 3);
 		}
-		public void InsertExportDateTimeAt(ect.gdt.DateTime newValue, int index) {
+		public void InsertExportDateTimeAt(gdt.DateTime newValue, int index) {
 			InsertDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "ExportDateTime", index, newValue.ToString());
 		}
-		public void ReplaceExportDateTimeAt(ect.gdt.DateTime newValue, int index) {
+		public void ReplaceExportDateTimeAt(gdt.DateTime newValue, int index) {
 			ReplaceDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "ExportDateTime", index, newValue.ToString());
 		}
 		
@@ -879,7 +879,7 @@ namespace ect
 		
 		public gdt.Note GetCommentAt(int index) {
 			// Comment text takes the same round trip as ExportDateTime, through gdt.Note.
-			return new ect.gdt.Note(GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "Comment", index)));
+			return new gdt.Note(GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "Comment", index)));
 		}
 		public gdt.Note GetComment() {
 			return GetCommentAt(0);
@@ -899,13 +899,13 @@ namespace ect
 		
 		
 		
-		public void AddComment(ect.gdt.Note newValue) {
+		public void AddComment(gdt.Note newValue) {
 			AppendDomChild(NodeType.Element, "urn:x-elrorel:schema:core", "Comment", newValue.ToString(), 4);
 		}
-		public void InsertCommentAt(ect.gdt.Note newValue, int index) {
+		public void InsertCommentAt(gdt.Note newValue, int index) {
 			InsertDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "Comment", index, newValue.ToString());
 		}
-		public void ReplaceCommentAt(ect.gdt.Note newValue, int index) {
+		public void ReplaceCommentAt(gdt.Note newValue, int index) {
 			ReplaceDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "Comment", index, newValue.ToString());
 		}
 		
@@ -938,7 +938,7 @@ namespace ect
 		
 		public gdt.PropertyDefinitionClassReference GetClassReferenceAt(int index) {
 			// ClassReference is structured; the wrapper is built on the child node itself.
-			return new ect.gdt.PropertyDefinitionClassReference(GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "ClassReference", index));
+			return new gdt.PropertyDefinitionClassReference(GetDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "ClassReference", index));
 		}
 		public gdt.PropertyDefinitionClassReference GetClassReference() {
 			return GetClassReferenceAt(0);
@@ -958,13 +958,13 @@ namespace ect
 		
 		
 		
-		public void AddClassReference(ect.gdt.PropertyDefinitionClassReference newValue) {
+		public void AddClassReference(gdt.PropertyDefinitionClassReference newValue) {
 			AppendDomElement("urn:x-elrorel:schema:core", "ClassReference", newValue, 5);
 		}
-		public void InsertClassReferenceAt(ect.gdt.PropertyDefinitionClassReference newValue, int index) {
+		public void InsertClassReferenceAt(gdt.PropertyDefinitionClassReference newValue, int index) {
 			InsertDomElementAt("urn:x-elrorel:schema:core", "ClassReference", index, newValue);
 		}
-		public void ReplaceClassReferenceAt(ect.gdt.PropertyDefinitionClassReference newValue, int index) {
+		public void ReplaceClassReferenceAt(gdt.PropertyDefinitionClassReference newValue, int index) {
 			ReplaceDomElementAt("urn:x-elrorel:schema:core", "ClassReference", index, newValue);
 		}
 		
@@ -1078,13 +1078,13 @@ namespace ect
 		
 		
 		
-		public void AddParentElrorelViewReference(ect.gdt.ElrorelGUID newValue) {
+		public void AddParentElrorelViewReference(gdt.ElrorelGUID newValue) {
 			AppendDomChild(NodeType.Element, "urn:x-elrorel:schema:core", "ParentElrorelViewReference", newValue.ToString(), 7);
 		}
-		public void InsertParentElrorelViewReferenceAt(ect.gdt.ElrorelGUID newValue, int index) {
+		public void InsertParentElrorelViewReferenceAt(gdt.ElrorelGUID newValue, int index) {
 			InsertDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "ParentElrorelViewReference", index, newValue.ToString());
 		}
-		public void ReplaceParentElrorelViewReferenceAt(ect.gdt.ElrorelGUID newValue, int index) {
+		public void ReplaceParentElrorelViewReferenceAt(gdt.ElrorelGUID newValue, int index) {
 			ReplaceDomChildAt(NodeType.Element, "urn:x-elrorel:schema:core", "ParentElrorelViewReference", index, newValue.ToString());
 		}
 		

@@ -2,7 +2,6 @@ using Altova.Types;
 using System.Xml;
 using Altova.Xml;
 using System.Collections;
-using schemaxml;
 
 namespace gdt
 {
