@@ -1,13 +1,12 @@
-using eclassdictv3;
 
-using ontoml099base;
-using ontoml099base.Xml;
+using Altova;
+using Altova.Xml;
 
-namespace eclassdictv3 {
+namespace zalnolia {
     /// <summary>
     /// Simple type for the value of the schema_version attribute of the root element.
     /// </summary>
-    public class schema_versionType : ontoml099base.Types.SchemaString {
+    public class schema_versionType : Altova.Types.SchemaString {
         
         /// <summary>
         /// The constructors that take a value call Validate after the base stores it. The
@@ -22,7 +21,7 @@ namespace eclassdictv3 {
             Validate();
         }
         
-        public schema_versionType(ontoml099base.Types.SchemaString newValue) : 
+        public schema_versionType(Altova.Types.SchemaString newValue) : 
                 base(newValue) {
             Validate();
         }

@@ -1,9 +1,9 @@
 using System.Collections;
 using System.Xml;
-using ontoml099base.Xml;
-using ontoml099base.Types;
+using Altova.Xml;
+using Altova.Types;
 
-namespace eclassdictv3.cmn2{
+namespace zalnolia.cmn2{
 /// <summary>
 /// Wraps a party element from the common namespace. It holds exactly one name and one organisation
 /// as text, plus at most one identification and one contact as nested wrappers.
@@ -65,7 +65,7 @@ public class PARTY_Type	: Node
 	public bool Hasname() { return HasDomChild(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "name");}
 	public SchemaString Newname() {	return new SchemaString(); }
  	public SchemaString GetnameAt(int index) {
-			return new SchemaString(ontoml099base.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "name", index)));		}
+			return new SchemaString(Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "name", index)));		}
 	public XmlNode GetStartingnameCursor()		{
 		return GetDomFirstChild(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "name");
 	}
@@ -78,7 +78,7 @@ public class PARTY_Type	: Node
 	/// </summary>
 	public SchemaString GetnameValueAtCursor(XmlNode curNode)		{
 		if (curNode == null) {
-			throw new ontoml099base.Xml.XmlException("Out of range");
+			throw new Altova.Xml.XmlException("Out of range");
 		}
 		 return new SchemaString(curNode.InnerText);
 	}
@@ -108,7 +108,7 @@ public class PARTY_Type	: Node
 	public bool Hasorganisation() { return HasDomChild(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "organisation");}
 	public SchemaString Neworganisation() {	return new SchemaString(); }
  	public SchemaString GetorganisationAt(int index) {
-			return new SchemaString(ontoml099base.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "organisation", index)));		}
+			return new SchemaString(Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "organisation", index)));		}
 	public XmlNode GetStartingorganisationCursor()		{
 		return GetDomFirstChild(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "organisation");
 	}
@@ -117,7 +117,7 @@ public class PARTY_Type	: Node
 	}
 	public SchemaString GetorganisationValueAtCursor(XmlNode curNode)		{
 		if (curNode == null) {
-			throw new ontoml099base.Xml.XmlException("Out of range");
+			throw new Altova.Xml.XmlException("Out of range");
 		}
 		 return new SchemaString(curNode.InnerText);
 	}
@@ -143,28 +143,28 @@ public class PARTY_Type	: Node
 	/// CreateElement only creates the node in the owning document; it stays detached until passed
 	/// to Addidentification, InsertidentificationAt or ReplaceidentificationAt.
 	/// </summary>
-	public eclassdictv3.cmn2.IDENTIFICATION_Type Newidentification() {	return new eclassdictv3.cmn2.IDENTIFICATION_Type(domNode.OwnerDocument.CreateElement("identification", "urn:eclass:xml-schema:common:3.0")); }
- 	public eclassdictv3.cmn2.IDENTIFICATION_Type GetidentificationAt(int index) {
-			return new eclassdictv3.cmn2.IDENTIFICATION_Type(GetDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "identification", index));		}
+	public zalnolia.cmn2.IDENTIFICATION_Type Newidentification() {	return new zalnolia.cmn2.IDENTIFICATION_Type(domNode.OwnerDocument.CreateElement("identification", "urn:eclass:xml-schema:common:3.0")); }
+ 	public zalnolia.cmn2.IDENTIFICATION_Type GetidentificationAt(int index) {
+			return new zalnolia.cmn2.IDENTIFICATION_Type(GetDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "identification", index));		}
 	public XmlNode GetStartingidentificationCursor()		{
 		return GetDomFirstChild(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "identification");
 	}
 	public XmlNode GetAdvancedidentificationCursor(XmlNode curNode)		{
 		return GetDomNextChild(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "identification", curNode);
 	}
-	public eclassdictv3.cmn2.IDENTIFICATION_Type GetidentificationValueAtCursor(XmlNode curNode)		{
+	public zalnolia.cmn2.IDENTIFICATION_Type GetidentificationValueAtCursor(XmlNode curNode)		{
 		if (curNode == null) {
-			throw new ontoml099base.Xml.XmlException("Out of range");
+			throw new Altova.Xml.XmlException("Out of range");
 		}
-		 return new eclassdictv3.cmn2.IDENTIFICATION_Type(curNode);
+		 return new zalnolia.cmn2.IDENTIFICATION_Type(curNode);
 	}
-	public eclassdictv3.cmn2.IDENTIFICATION_Type Getidentification() { return GetidentificationAt(0);}
-	public eclassdictv3.cmn2.IDENTIFICATION_Type identification { get { return GetidentificationAt(0); } }
+	public zalnolia.cmn2.IDENTIFICATION_Type Getidentification() { return GetidentificationAt(0);}
+	public zalnolia.cmn2.IDENTIFICATION_Type identification { get { return GetidentificationAt(0); } }
 	public void RemoveidentificationAt(int index) {RemoveDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:3.0", "identification", index);}
 	public void Removeidentification() { RemoveidentificationAt(0);	}
-	public XmlNode Addidentification(eclassdictv3.cmn2.IDENTIFICATION_Type newValue) { return (AppendDomElement("urn:eclass:xml-schema:common:3.0", "identification", newValue)); }
-	public void InsertidentificationAt(eclassdictv3.cmn2.IDENTIFICATION_Type newValue, int index) {InsertDomElementAt("urn:eclass:xml-schema:common:3.0", "identification", index, newValue); }
-	public void ReplaceidentificationAt(eclassdictv3.cmn2.IDENTIFICATION_Type newValue, int index) {ReplaceDomElementAt("urn:eclass:xml-schema:common:3.0", "identification", index, newValue); } 	
+	public XmlNode Addidentification(zalnolia.cmn2.IDENTIFICATION_Type newValue) { return (AppendDomElement("urn:eclass:xml-schema:common:3.0", "identification", newValue)); }
+	public void InsertidentificationAt(zalnolia.cmn2.IDENTIFICATION_Type newValue, int index) {InsertDomElementAt("urn:eclass:xml-schema:common:3.0", "identification", index, newValue); }
+	public void ReplaceidentificationAt(zalnolia.cmn2.IDENTIFICATION_Type newValue, int index) {ReplaceDomElementAt("urn:eclass:xml-schema:common:3.0", "identification", index, newValue); } 	
 	/// <summary>
 	/// Contact is optional, with zero or one occurrence; Hascontact tells whether Getcontact has a
 	/// node to wrap.
@@ -191,7 +191,7 @@ public class PARTY_Type	: Node
 	}
 	public contactType GetcontactValueAtCursor(XmlNode curNode)		{
 		if (curNode == null) {
-			throw new ontoml099base.Xml.XmlException("Out of range");
+			throw new Altova.Xml.XmlException("Out of range");
 		}
 		 return new contactType(curNode);
 	}
@@ -255,7 +255,7 @@ public class PARTY_Type	: Node
 		public identificationEnumerator(PARTY_Type par) { parent = par; nIndex = -1; }
 		public void Reset() { nIndex = -1; }
 		public bool MoveNext() { nIndex++; return nIndex < parent.identificationCount; }
-		public eclassdictv3.cmn2.IDENTIFICATION_Type Current { get {	return (parent.GetidentificationAt(nIndex)); } }
+		public zalnolia.cmn2.IDENTIFICATION_Type Current { get {	return (parent.GetidentificationAt(nIndex)); } }
 		object System.Collections.IEnumerator.Current { get { return Current; }	}
 	}
 
@@ -271,7 +271,7 @@ public class PARTY_Type	: Node
 		public contactEnumerator(PARTY_Type par) { parent = par; nIndex = -1; }
 		public void Reset() { nIndex = -1; }
 		public bool MoveNext() { nIndex++; return nIndex < parent.contactCount; }
-		public eclassdictv3.cmn2.contactType Current { get {	return (parent.GetcontactAt(nIndex)); } }
+		public zalnolia.cmn2.contactType Current { get {	return (parent.GetcontactAt(nIndex)); } }
 		object System.Collections.IEnumerator.Current { get { return Current; }	}
 	}
 

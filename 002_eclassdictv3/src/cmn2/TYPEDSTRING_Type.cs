@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Xml;
-using ontoml099base.Xml;
-using ontoml099base.Types;
+using Altova.Xml;
+using Altova.Types;
 
-namespace eclassdictv3.cmn2{
+namespace zalnolia.cmn2{
 
 public class TYPEDSTRING_Type	: LOCALIZEDSTRING_Type
 {
@@ -54,7 +54,7 @@ public class TYPEDSTRING_Type	: LOCALIZEDSTRING_Type
 	public bool Hastype2() { return HasDomChild(NodeType.Attribute, "", "type");}
 	public SchemaString Newtype2() {	return new SchemaString(); }
  	public SchemaString Gettype2At(int index) {
-			return new SchemaString(ontoml099base.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "type", index)));		}
+			return new SchemaString(Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "type", index)));		}
 	public XmlNode GetStartingtype2Cursor()		{
 		return GetDomFirstChild(NodeType.Attribute, "", "type");
 	}
@@ -66,7 +66,7 @@ public class TYPEDSTRING_Type	: LOCALIZEDSTRING_Type
 	/// </summary>
 	public SchemaString Gettype2ValueAtCursor(XmlNode curNode)		{
 		if (curNode == null) {
-			throw new ontoml099base.Xml.XmlException("Out of range");
+			throw new Altova.Xml.XmlException("Out of range");
 		}
 		 return new SchemaString(curNode.Value);
 	}

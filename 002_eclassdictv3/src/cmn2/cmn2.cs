@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
 using System.Xml;
-using ontoml099base;
-using ontoml099base.Xml;
-using ontoml099base.Types;
+using Altova;
+using Altova.Xml;
+using Altova.Types;
 
 //Definition of Class CONTENT_MODEL_Type
-namespace eclassdictv3.cmn2
+namespace zalnolia.cmn2
 {
 /// <summary>
 /// Generated class for element/type definition in xsd schema.
@@ -125,7 +125,7 @@ public  class CONTENT_MODEL_Type : SchemaString
 
 
 //Definition of Class COUNTRYCODE_Type
-namespace eclassdictv3.cmn2
+namespace zalnolia.cmn2
 {
 /// <summary>
 /// Generated class for element/type definition in xsd schema.
@@ -220,7 +220,7 @@ public  class COUNTRYCODE_Type : SchemaString
 
 
 //Definition of Class IDENTIFICATION_Type
-namespace eclassdictv3.cmn2
+namespace zalnolia.cmn2
 {
 /// <summary>
 /// Generated class for element/type definition in xsd schema.
@@ -507,7 +507,7 @@ public  class IDENTIFICATION_Type : Node
 			// A cursor walk ends at null, so passing the cursor left after the last
 			// GetAdvancedtype2Cursor call throws here.
 			if ( curNode == null )	
-				throw new ontoml099base.Xml.XmlException ("Out of range");
+				throw new Altova.Xml.XmlException ("Out of range");
 
 			// An attribute carries its text in Value, while the element cursors below read
 			// InnerText, because an XmlElement's Value is always null.
@@ -635,7 +635,7 @@ public  class IDENTIFICATION_Type : Node
 				return(nIndex < parent.irdiCount);
 				} // MoveNext
 
-			public eclassdictv3.idt2.IRDI_type Current
+			public zalnolia.idt2.IRDI_type Current
 				{
 				get 
 					{
@@ -725,9 +725,9 @@ public  class IDENTIFICATION_Type : Node
 		/// Create a new irdi.
 		/// </summary>
 		/// <returns>Instance of a irdi node.</returns>
-		public eclassdictv3.idt2.IRDI_type Newirdi() 
+		public zalnolia.idt2.IRDI_type Newirdi() 
 			{
-			return (new eclassdictv3.idt2.IRDI_type () );
+			return (new zalnolia.idt2.IRDI_type () );
 			} // New irdi
 
 
@@ -736,10 +736,10 @@ public  class IDENTIFICATION_Type : Node
 		/// </summary>
 		///<param name="index">The index of node to be retrieved </param>
 		/// <returns>instance of specified Named Node</returns>
-		public eclassdictv3.idt2.IRDI_type GetirdiAt(int index)
+		public zalnolia.idt2.IRDI_type GetirdiAt(int index)
 			{
 			return (
-				new eclassdictv3.idt2.IRDI_type (
+				new zalnolia.idt2.IRDI_type (
 				GetDomNodeValue(GetDomChildAt ( NodeType.Element , "urn:eclass:xml-schema:common:3.0" , "irdi" , index ) )));
 			} // GetirdiAt
 
@@ -770,14 +770,14 @@ public  class IDENTIFICATION_Type : Node
 		/// </summary>
 		/// <param name="curNode">The current node position .</param>
 		/// <returns>The value of this node identified by curNode</returns>
-		public eclassdictv3.idt2.IRDI_type GetirdiValueAtCursor ( System.Xml.XmlNode curNode )
+		public zalnolia.idt2.IRDI_type GetirdiValueAtCursor ( System.Xml.XmlNode curNode )
 			{
 			if ( curNode == null )	
-				throw new ontoml099base.Xml.XmlException ("Out of range");
+				throw new Altova.Xml.XmlException ("Out of range");
 
 			// An element's Value is null, so the text content comes from InnerText, and nested
 			// markup is flattened into one string.
-			return (  new eclassdictv3.idt2.IRDI_type ( curNode.InnerText  ) );
+			return (  new zalnolia.idt2.IRDI_type ( curNode.InnerText  ) );
 			} // GetirdiValueAtCursor
 
 
@@ -785,7 +785,7 @@ public  class IDENTIFICATION_Type : Node
 		/// Retrieve the first in the Node collection
 		/// </summary>
 		/// <returns> The element at first index</returns>
-		public eclassdictv3.idt2.IRDI_type Getirdi() 
+		public zalnolia.idt2.IRDI_type Getirdi() 
 			{
 			return GetirdiAt(0);
 			} // Getirdi()
@@ -794,7 +794,7 @@ public  class IDENTIFICATION_Type : Node
 		/// <summary>
 		/// Property accessor to retrieve the first in the Node collection
 		/// </summary>
-		public eclassdictv3.idt2.IRDI_type irdi
+		public zalnolia.idt2.IRDI_type irdi
 			{
 			get { return (GetirdiAt(0)); }
 			} // irdi
@@ -823,7 +823,7 @@ public  class IDENTIFICATION_Type : Node
 		/// Append new Named Node in this collection 
 		/// </summary>
 		/// <param name="newValue">the node to be appended </param>
-		public System.Xml.XmlNode Addirdi( eclassdictv3.idt2.IRDI_type newValue )
+		public System.Xml.XmlNode Addirdi( zalnolia.idt2.IRDI_type newValue )
 			{
 			if ( newValue.IsNull () ) 
 				return null ;
@@ -839,7 +839,7 @@ public  class IDENTIFICATION_Type : Node
 		/// </summary>
 		/// <param name="newValue">the node to be inserted </param>
 		/// <param name="index">The index where node to be inserted </param>
-		public void InsertirdiAt( eclassdictv3.idt2.IRDI_type newValue , int index )
+		public void InsertirdiAt( zalnolia.idt2.IRDI_type newValue , int index )
 			{
 			if ( newValue.IsNull () ) 
 				return;
@@ -852,7 +852,7 @@ public  class IDENTIFICATION_Type : Node
 		/// </summary>
 		/// <param name="newValue">the node to be replaced with </param>
 		/// <param name="index">The index of node to be replaced</param>
-		public void ReplaceirdiAt( eclassdictv3.idt2.IRDI_type newValue , int index)
+		public void ReplaceirdiAt( zalnolia.idt2.IRDI_type newValue , int index)
 			{
 			ReplaceDomChildAt ( NodeType.Element , "urn:eclass:xml-schema:common:3.0" , "irdi" , index , newValue.ToString() );
 			}	
@@ -1036,7 +1036,7 @@ public  class IDENTIFICATION_Type : Node
 		public SchemaString GetidentifierValueAtCursor ( System.Xml.XmlNode curNode )
 			{
 			if ( curNode == null )	
-				throw new ontoml099base.Xml.XmlException ("Out of range");
+				throw new Altova.Xml.XmlException ("Out of range");
 
 			return (  new SchemaString ( curNode.InnerText  ) );
 			} // GetidentifierValueAtCursor
@@ -1147,7 +1147,7 @@ public  class IDENTIFICATION_Type : Node
 
 
 //Definition of Class LANGUAGECODE_Type
-namespace eclassdictv3.cmn2
+namespace zalnolia.cmn2
 {
 /// <summary>
 /// Generated class for element/type definition in xsd schema.

@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Xml;
-using ontoml099base.Xml;
-using ontoml099base.Types;
+using Altova.Xml;
+using Altova.Types;
 
-namespace eclassdictv3.cmn2
+namespace zalnolia.cmn2
 {
 	/// <summary>
 	/// Wraps one contact element. Every field is a child element in the
@@ -296,7 +296,7 @@ namespace eclassdictv3.cmn2
 		public SchemaString GetaddressValueAtCursor( XmlNode curNode )
 		{
 			if( curNode == null )
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
 			return new SchemaString(curNode.InnerText);
 		}
 		
@@ -450,7 +450,7 @@ namespace eclassdictv3.cmn2
 		public LOCALIZEDSTRING_Type GetremarkValueAtCursor( XmlNode curNode )
 		{
 			if( curNode == null )
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
 			return new LOCALIZEDSTRING_Type(curNode);
 		}
 		
@@ -579,7 +579,7 @@ namespace eclassdictv3.cmn2
 		public SchemaString GetcityValueAtCursor( XmlNode curNode )
 		{
 			if( curNode == null )
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
 			return new SchemaString(curNode.InnerText);
 		}
 		
@@ -702,7 +702,7 @@ namespace eclassdictv3.cmn2
 		public SchemaString GetzipValueAtCursor( XmlNode curNode )
 		{
 			if( curNode == null )
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
 			return new SchemaString(curNode.InnerText);
 		}
 		
@@ -825,7 +825,7 @@ namespace eclassdictv3.cmn2
 		public SchemaString GetcountryValueAtCursor( XmlNode curNode )
 		{
 			if( curNode == null )
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
 			return new SchemaString(curNode.InnerText);
 		}
 		
@@ -948,7 +948,7 @@ namespace eclassdictv3.cmn2
 		public SchemaString GetphoneValueAtCursor( XmlNode curNode )
 		{
 			if( curNode == null )
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
 			return new SchemaString(curNode.InnerText);
 		}
 		
@@ -1071,7 +1071,7 @@ namespace eclassdictv3.cmn2
 		public SchemaString GetfaxValueAtCursor( XmlNode curNode )
 		{
 			if( curNode == null )
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
 			return new SchemaString(curNode.InnerText);
 		}
 		
@@ -1194,7 +1194,7 @@ namespace eclassdictv3.cmn2
 		public SchemaString GetemailValueAtCursor( XmlNode curNode )
 		{
 			if( curNode == null )
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
 			return new SchemaString(curNode.InnerText);
 		}
 		
@@ -1317,7 +1317,7 @@ namespace eclassdictv3.cmn2
 		public SchemaString GeturlValueAtCursor( XmlNode curNode )
 		{
 			if( curNode == null )
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
 			return new SchemaString(curNode.InnerText);
 		}
 		
@@ -1450,7 +1450,7 @@ namespace eclassdictv3.cmn2
 		public TYPEDSTRING_Type GetotherValueAtCursor( XmlNode curNode )
 		{
 			if( curNode == null )
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
 			return new TYPEDSTRING_Type(curNode);
 		}
 		

@@ -2,14 +2,14 @@ using System;
 using System.Collections;
 using System.Xml;
 
-using ontoml099base;
-using ontoml099base.Xml;
+using Altova;
+using Altova.Xml;
 
-namespace eclassdictv3.dic2 {
+namespace zalnolia.dic2 {
     /// <summary>
     /// Type definition for ECLASSDICTIONARY_Type.
     /// </summary>
-    public class ECLASSDICTIONARY_Type : ontoml099base.Xml.Node {
+    public class ECLASSDICTIONARY_Type : Altova.Xml.Node {
         
         // Data member definitions...
         public headerCollection Myheaders = new headerCollection();
@@ -37,13 +37,13 @@ namespace eclassdictv3.dic2 {
             SetCollectionParents();
         }
         
-        public ECLASSDICTIONARY_Type(ontoml099base.Xml.Node node) : 
+        public ECLASSDICTIONARY_Type(Altova.Xml.Node node) : 
                 base(node) {
             // Set up the collections' parent nodes
             SetCollectionParents();
         }
         
-        public ECLASSDICTIONARY_Type(ontoml099base.Xml.Document doc, System.String namespaceURI, System.String prefix, System.String name) : 
+        public ECLASSDICTIONARY_Type(Altova.Xml.Document doc, System.String namespaceURI, System.String prefix, System.String name) : 
                 base(doc, namespaceURI, prefix, name) {
             // Set up the collections' parent nodes
             SetCollectionParents();
@@ -59,21 +59,21 @@ namespace eclassdictv3.dic2 {
             // the right name in another namespace is left alone. The child's own prefix is fixed
             // first, then a typed wrapper over that child carries the adjustment down to its
             // descendants.
-            for (System.Xml.XmlNode childNode = GetDomFirstChild(ontoml099base.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header"); childNode != null; childNode = GetDomNextChild(ontoml099base.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header", childNode)) {
+            for (System.Xml.XmlNode childNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header"); childNode != null; childNode = GetDomNextChild(Altova.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header", childNode)) {
                 InternalAdjustPrefix(childNode, true);
-                eclassdictv3.hea2.DOCUMENTHEADER_Type childObj = new eclassdictv3.hea2.DOCUMENTHEADER_Type(childNode);
+                zalnolia.hea2.DOCUMENTHEADER_Type childObj = new zalnolia.hea2.DOCUMENTHEADER_Type(childNode);
                 childObj.AdjustPrefix();
             }
             // Same two steps for the ontoml body children.
-            for (System.Xml.XmlNode childNode = GetDomFirstChild(ontoml099base.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml"); childNode != null; childNode = GetDomNextChild(ontoml099base.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", childNode)) {
+            for (System.Xml.XmlNode childNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml"); childNode != null; childNode = GetDomNextChild(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", childNode)) {
                 InternalAdjustPrefix(childNode, true);
-                ontoml099schema.ONTOML_Type childObj = new ontoml099schema.ONTOML_Type(childNode);
-                ((ontoml099base.Xml.Node)childObj).AdjustPrefix();
+                ontoml.ONTOML_Type childObj = new ontoml.ONTOML_Type(childNode);
+                ((Altova.Xml.Node)childObj).AdjustPrefix();
             }
             // The extensions element is optional; with no match, the loop body never runs.
-            for (System.Xml.XmlNode childNode = GetDomFirstChild(ontoml099base.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions"); childNode != null; childNode = GetDomNextChild(ontoml099base.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions", childNode)) {
+            for (System.Xml.XmlNode childNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions"); childNode != null; childNode = GetDomNextChild(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions", childNode)) {
                 InternalAdjustPrefix(childNode, true);
-                eclassdictv3.ext2.EXTENSIONS_Type childObj = new eclassdictv3.ext2.EXTENSIONS_Type(childNode);
+                zalnolia.ext2.EXTENSIONS_Type childObj = new zalnolia.ext2.EXTENSIONS_Type(childNode);
                 childObj.AdjustPrefix();
             }
         }
@@ -117,33 +117,33 @@ namespace eclassdictv3.dic2 {
         /// can exceed headerMaxCount.
         /// </summary>
         public int GetheaderCount() {
-            return DomChildCount(ontoml099base.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header");
+            return DomChildCount(Altova.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header");
         }
         
         public int headerCount {
             get {
-                return DomChildCount(ontoml099base.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header");
+                return DomChildCount(Altova.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header");
             }
         }
         
         public bool Hasheader() {
-            return HasDomChild(ontoml099base.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header");
+            return HasDomChild(Altova.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header");
         }
         
         /// <summary>
         /// The element is created in the same owner document but is not attached to the tree. Pass
         /// the result to Addheader, InsertheaderAt or ReplaceheaderAt to place it.
         /// </summary>
-        public eclassdictv3.hea2.DOCUMENTHEADER_Type Newheader() {
-            return new eclassdictv3.hea2.DOCUMENTHEADER_Type(((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("header", "urn:eclass:xml-schema:header:3.0"))));
+        public zalnolia.hea2.DOCUMENTHEADER_Type Newheader() {
+            return new zalnolia.hea2.DOCUMENTHEADER_Type(((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("header", "urn:eclass:xml-schema:header:3.0"))));
         }
         
         /// <summary>
         /// The index is zero-based among header elements only, not among all child nodes. Each call
         /// returns a new wrapper object.
         /// </summary>
-        public eclassdictv3.hea2.DOCUMENTHEADER_Type GetheaderAt(int index) {
-            return new eclassdictv3.hea2.DOCUMENTHEADER_Type(GetDomChildAt(ontoml099base.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header", index));
+        public zalnolia.hea2.DOCUMENTHEADER_Type GetheaderAt(int index) {
+            return new zalnolia.hea2.DOCUMENTHEADER_Type(GetDomChildAt(Altova.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header", index));
         }
         
         /// <summary>
@@ -152,36 +152,36 @@ namespace eclassdictv3.dic2 {
         /// throws on null.
         /// </summary>
         public System.Xml.XmlNode GetStartingheaderCursor() {
-            return GetDomFirstChild(ontoml099base.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header");
+            return GetDomFirstChild(Altova.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header");
         }
         
         public System.Xml.XmlNode GetAdvancedheaderCursor(System.Xml.XmlNode curNode) {
-            return GetDomNextChild(ontoml099base.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header", curNode);
+            return GetDomNextChild(Altova.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header", curNode);
         }
         
-        public eclassdictv3.hea2.DOCUMENTHEADER_Type GetheaderValueAtCursor(System.Xml.XmlNode curNode) {
+        public zalnolia.hea2.DOCUMENTHEADER_Type GetheaderValueAtCursor(System.Xml.XmlNode curNode) {
             // A null cursor means the walk has already ended.
             if ((curNode == null)) {
-                throw new ontoml099base.Xml.XmlException("Out of range");
+                throw new Altova.Xml.XmlException("Out of range");
             }
-            return new eclassdictv3.hea2.DOCUMENTHEADER_Type(curNode);
+            return new zalnolia.hea2.DOCUMENTHEADER_Type(curNode);
         }
         
         /// <summary>
         /// Shorthand for index 0, the single header the cardinality allows.
         /// </summary>
-        public eclassdictv3.hea2.DOCUMENTHEADER_Type Getheader() {
+        public zalnolia.hea2.DOCUMENTHEADER_Type Getheader() {
             return GetheaderAt(0);
         }
         
-        public eclassdictv3.hea2.DOCUMENTHEADER_Type header {
+        public zalnolia.hea2.DOCUMENTHEADER_Type header {
             get {
                 return GetheaderAt(0);
             }
         }
         
         public void RemoveheaderAt(int index) {
-            RemoveDomChildAt(ontoml099base.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header", index);
+            RemoveDomChildAt(Altova.Xml.Node.NodeType.Element, "urn:eclass:xml-schema:header:3.0", "header", index);
         }
         
         /// <summary>
@@ -191,15 +191,15 @@ namespace eclassdictv3.dic2 {
             RemoveheaderAt(0);
         }
         
-        public System.Xml.XmlNode Addheader(eclassdictv3.hea2.DOCUMENTHEADER_Type newValue) {
+        public System.Xml.XmlNode Addheader(zalnolia.hea2.DOCUMENTHEADER_Type newValue) {
             return AppendDomElement("urn:eclass:xml-schema:header:3.0", "header", newValue);
         }
         
-        public void InsertheaderAt(eclassdictv3.hea2.DOCUMENTHEADER_Type newValue, int index) {
+        public void InsertheaderAt(zalnolia.hea2.DOCUMENTHEADER_Type newValue, int index) {
             InsertDomElementAt("urn:eclass:xml-schema:header:3.0", "header", index, newValue);
         }
         
-        public void ReplaceheaderAt(eclassdictv3.hea2.DOCUMENTHEADER_Type newValue, int index) {
+        public void ReplaceheaderAt(zalnolia.hea2.DOCUMENTHEADER_Type newValue, int index) {
             ReplaceDomElementAt("urn:eclass:xml-schema:header:3.0", "header", index, newValue);
         }
         
@@ -231,73 +231,73 @@ namespace eclassdictv3.dic2 {
         /// The element is ontoml in the ISO 13584-32 namespace; the 2 appears only in member names.
         /// </summary>
         public int Getontoml2Count() {
-            return DomChildCount(ontoml099base.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml");
+            return DomChildCount(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml");
         }
         
         public int ontoml2Count {
             get {
-                return DomChildCount(ontoml099base.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml");
+                return DomChildCount(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml");
             }
         }
         
         public bool Hasontoml2() {
-            return HasDomChild(ontoml099base.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml");
+            return HasDomChild(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml");
         }
         
         /// <summary>
         /// The element is detached, as with Newheader. Attach it through Addontoml2,
         /// Insertontoml2At or Replaceontoml2At.
         /// </summary>
-        public ontoml099schema.ONTOML_Type Newontoml2() {
-            return new ontoml099schema.ONTOML_Type(((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("ontoml", "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml"))));
+        public ontoml.ONTOML_Type Newontoml2() {
+            return new ontoml.ONTOML_Type(((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("ontoml", "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml"))));
         }
         
-        public ontoml099schema.ONTOML_Type Getontoml2At(int index) {
-            return new ontoml099schema.ONTOML_Type(GetDomChildAt(ontoml099base.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", index));
+        public ontoml.ONTOML_Type Getontoml2At(int index) {
+            return new ontoml.ONTOML_Type(GetDomChildAt(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", index));
         }
         
         public System.Xml.XmlNode GetStartingontoml2Cursor() {
-            return GetDomFirstChild(ontoml099base.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml");
+            return GetDomFirstChild(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml");
         }
         
         public System.Xml.XmlNode GetAdvancedontoml2Cursor(System.Xml.XmlNode curNode) {
-            return GetDomNextChild(ontoml099base.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", curNode);
+            return GetDomNextChild(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", curNode);
         }
         
-        public ontoml099schema.ONTOML_Type Getontoml2ValueAtCursor(System.Xml.XmlNode curNode) {
+        public ontoml.ONTOML_Type Getontoml2ValueAtCursor(System.Xml.XmlNode curNode) {
             if ((curNode == null)) {
-                throw new ontoml099base.Xml.XmlException("Out of range");
+                throw new Altova.Xml.XmlException("Out of range");
             }
-            return new ontoml099schema.ONTOML_Type(curNode);
+            return new ontoml.ONTOML_Type(curNode);
         }
         
-        public ontoml099schema.ONTOML_Type Getontoml2() {
+        public ontoml.ONTOML_Type Getontoml2() {
             return Getontoml2At(0);
         }
         
-        public ontoml099schema.ONTOML_Type ontoml2 {
+        public ontoml.ONTOML_Type ontoml2 {
             get {
                 return Getontoml2At(0);
             }
         }
         
         public void Removeontoml2At(int index) {
-            RemoveDomChildAt(ontoml099base.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", index);
+            RemoveDomChildAt(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", index);
         }
         
         public void Removeontoml2() {
             Removeontoml2At(0);
         }
         
-        public System.Xml.XmlNode Addontoml2(ontoml099schema.ONTOML_Type newValue) {
+        public System.Xml.XmlNode Addontoml2(ontoml.ONTOML_Type newValue) {
             return AppendDomElement("urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", newValue);
         }
         
-        public void Insertontoml2At(ontoml099schema.ONTOML_Type newValue, int index) {
+        public void Insertontoml2At(ontoml.ONTOML_Type newValue, int index) {
             InsertDomElementAt("urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", index, newValue);
         }
         
-        public void Replaceontoml2At(ontoml099schema.ONTOML_Type newValue, int index) {
+        public void Replaceontoml2At(ontoml.ONTOML_Type newValue, int index) {
             ReplaceDomElementAt("urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", index, newValue);
         }
         
@@ -325,73 +325,73 @@ namespace eclassdictv3.dic2 {
         }
         
         public int GetextensionsCount() {
-            return DomChildCount(ontoml099base.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions");
+            return DomChildCount(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions");
         }
         
         public int extensionsCount {
             get {
-                return DomChildCount(ontoml099base.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions");
+                return DomChildCount(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions");
             }
         }
         
         public bool Hasextensions() {
-            return HasDomChild(ontoml099base.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions");
+            return HasDomChild(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions");
         }
         
-        public eclassdictv3.ext2.EXTENSIONS_Type Newextensions() {
-            return new eclassdictv3.ext2.EXTENSIONS_Type(((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("extensions", "urn:x-ontoml-extensions:schema:core"))));
+        public zalnolia.ext2.EXTENSIONS_Type Newextensions() {
+            return new zalnolia.ext2.EXTENSIONS_Type(((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("extensions", "urn:x-ontoml-extensions:schema:core"))));
         }
         
-        public eclassdictv3.ext2.EXTENSIONS_Type GetextensionsAt(int index) {
-            return new eclassdictv3.ext2.EXTENSIONS_Type(GetDomChildAt(ontoml099base.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions", index));
+        public zalnolia.ext2.EXTENSIONS_Type GetextensionsAt(int index) {
+            return new zalnolia.ext2.EXTENSIONS_Type(GetDomChildAt(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions", index));
         }
         
         public System.Xml.XmlNode GetStartingextensionsCursor() {
-            return GetDomFirstChild(ontoml099base.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions");
+            return GetDomFirstChild(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions");
         }
         
         public System.Xml.XmlNode GetAdvancedextensionsCursor(System.Xml.XmlNode curNode) {
-            return GetDomNextChild(ontoml099base.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions", curNode);
+            return GetDomNextChild(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions", curNode);
         }
         
-        public eclassdictv3.ext2.EXTENSIONS_Type GetextensionsValueAtCursor(System.Xml.XmlNode curNode) {
+        public zalnolia.ext2.EXTENSIONS_Type GetextensionsValueAtCursor(System.Xml.XmlNode curNode) {
             if ((curNode == null)) {
-                throw new ontoml099base.Xml.XmlException("Out of range");
+                throw new Altova.Xml.XmlException("Out of range");
             }
-            return new eclassdictv3.ext2.EXTENSIONS_Type(curNode);
+            return new zalnolia.ext2.EXTENSIONS_Type(curNode);
         }
         
         /// <summary>
         /// Reads index 0 without checking that an element exists. Because extensions may be absent,
         /// call Hasextensions first.
         /// </summary>
-        public eclassdictv3.ext2.EXTENSIONS_Type Getextensions() {
+        public zalnolia.ext2.EXTENSIONS_Type Getextensions() {
             return GetextensionsAt(0);
         }
         
-        public eclassdictv3.ext2.EXTENSIONS_Type extensions {
+        public zalnolia.ext2.EXTENSIONS_Type extensions {
             get {
                 return GetextensionsAt(0);
             }
         }
         
         public void RemoveextensionsAt(int index) {
-            RemoveDomChildAt(ontoml099base.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions", index);
+            RemoveDomChildAt(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions", index);
         }
         
         public void Removeextensions() {
             RemoveextensionsAt(0);
         }
         
-        public System.Xml.XmlNode Addextensions(eclassdictv3.ext2.EXTENSIONS_Type newValue) {
+        public System.Xml.XmlNode Addextensions(zalnolia.ext2.EXTENSIONS_Type newValue) {
             return AppendDomElement("urn:x-ontoml-extensions:schema:core", "extensions", newValue);
         }
         
-        public void InsertextensionsAt(eclassdictv3.ext2.EXTENSIONS_Type newValue, int index) {
+        public void InsertextensionsAt(zalnolia.ext2.EXTENSIONS_Type newValue, int index) {
             InsertDomElementAt("urn:x-ontoml-extensions:schema:core", "extensions", index, newValue);
         }
         
-        public void ReplaceextensionsAt(eclassdictv3.ext2.EXTENSIONS_Type newValue, int index) {
+        public void ReplaceextensionsAt(zalnolia.ext2.EXTENSIONS_Type newValue, int index) {
             ReplaceDomElementAt("urn:x-ontoml-extensions:schema:core", "extensions", index, newValue);
         }
         
@@ -471,7 +471,7 @@ namespace eclassdictv3.dic2 {
             /// <summary>
             /// Re-fetches by index on every read and returns a new wrapper each time.
             /// </summary>
-            public eclassdictv3.hea2.DOCUMENTHEADER_Type Current {
+            public zalnolia.hea2.DOCUMENTHEADER_Type Current {
                 get {
                     return parent.GetheaderAt(nIndex);
                 }
@@ -537,7 +537,7 @@ namespace eclassdictv3.dic2 {
                 return (nIndex < parent.ontoml2Count);
             }
             
-            public ontoml099schema.ONTOML_Type Current {
+            public ontoml.ONTOML_Type Current {
                 get {
                     return parent.Getontoml2At(nIndex);
                 }
@@ -603,7 +603,7 @@ namespace eclassdictv3.dic2 {
                 return (nIndex < parent.extensionsCount);
             }
             
-            public eclassdictv3.ext2.EXTENSIONS_Type Current {
+            public zalnolia.ext2.EXTENSIONS_Type Current {
                 get {
                     return parent.GetextensionsAt(nIndex);
                 }

@@ -1,4 +1,4 @@
-namespace eclassdictv3.ext2 {
+namespace zalnolia.ext2 {
 /// <summary>
 /// TYPEHINT(string)
 /// DESCRIPTION(
@@ -6,7 +6,7 @@ namespace eclassdictv3.ext2 {
 /// )
 /// </summary>
 public class DEPR_REL_Type :
-    ontoml099base.Types.SchemaString
+    Altova.Types.SchemaString
 {
     /// <summary>
     /// Does not call Validate.
@@ -19,7 +19,7 @@ public class DEPR_REL_Type :
     public DEPR_REL_Type(string newValue) : base(newValue) {
         Validate();
     }
-    public DEPR_REL_Type(ontoml099base.Types.SchemaString newValue) : base(newValue) {
+    public DEPR_REL_Type(Altova.Types.SchemaString newValue) : base(newValue) {
         Validate();
     }
 
@@ -30,4 +30,4 @@ public class DEPR_REL_Type :
     }
 }
 
-}  // end of namespace eclassdictv3.ext2
+}  // end of namespace zalnolia.ext2

@@ -1,6 +1,6 @@
 using System;
 
-namespace eclassdictv3.ext2 {
+namespace zalnolia.ext2 {
 
 /// <summary>
 /// TYPEHINT(string)
@@ -9,7 +9,7 @@ namespace eclassdictv3.ext2 {
 /// )
 /// </summary>
 public class EA_CODE_Type :
-    ontoml099base.Types.SchemaString
+    Altova.Types.SchemaString
 {
     /// <summary>
     /// Skips Validate, so the length limit is only enforced by the value constructors.
@@ -22,7 +22,7 @@ public class EA_CODE_Type :
     public EA_CODE_Type(string newValue) : base(newValue) {
         Validate();
     }
-    public EA_CODE_Type(ontoml099base.Types.SchemaString newValue) : base(newValue) {
+    public EA_CODE_Type(Altova.Types.SchemaString newValue) : base(newValue) {
         Validate();
     }
 
@@ -38,4 +38,4 @@ public class EA_CODE_Type :
     }
 }
 
-}  // end of namespace eclassdictv3.ext2
+}  // end of namespace zalnolia.ext2

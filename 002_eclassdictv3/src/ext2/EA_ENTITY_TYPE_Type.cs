@@ -1,6 +1,6 @@
 using System;
 
-namespace eclassdictv3.ext2 {
+namespace zalnolia.ext2 {
 
 /// <summary>
 /// TYPEHINT(string)
@@ -9,7 +9,7 @@ namespace eclassdictv3.ext2 {
 /// )
 /// </summary>
 public class EA_ENTITY_TYPE_Type :
-    ontoml099base.Types.SchemaString
+    Altova.Types.SchemaString
 {
     public static string[] sEnumValues = new string[] { "01",
 "02",
@@ -36,7 +36,7 @@ public class EA_ENTITY_TYPE_Type :
     public EA_ENTITY_TYPE_Type(string newValue) : base(newValue) {
         Validate();
     }
-    public EA_ENTITY_TYPE_Type(ontoml099base.Types.SchemaString newValue) : base(newValue) {
+    public EA_ENTITY_TYPE_Type(Altova.Types.SchemaString newValue) : base(newValue) {
         Validate();
     }
 
@@ -70,4 +70,4 @@ public class EA_ENTITY_TYPE_Type :
     }
 }
 
-}  // end of namespace eclassdictv3.ext2
+}  // end of namespace zalnolia.ext2

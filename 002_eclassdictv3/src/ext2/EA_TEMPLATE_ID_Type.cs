@@ -1,6 +1,6 @@
 using System;
 
-namespace eclassdictv3.ext2 {
+namespace zalnolia.ext2 {
 
 /// <summary>
 /// TYPEHINT(string)
@@ -9,7 +9,7 @@ namespace eclassdictv3.ext2 {
 /// )
 /// </summary>
 public class EA_TEMPLATE_ID_Type :
-    ontoml099base.Types.SchemaString
+    Altova.Types.SchemaString
 {
     /// <summary>
     /// Skips Validate; only the value constructors enforce the length limit.
@@ -22,7 +22,7 @@ public class EA_TEMPLATE_ID_Type :
     public EA_TEMPLATE_ID_Type(string newValue) : base(newValue) {
         Validate();
     }
-    public EA_TEMPLATE_ID_Type(ontoml099base.Types.SchemaString newValue) : base(newValue) {
+    public EA_TEMPLATE_ID_Type(Altova.Types.SchemaString newValue) : base(newValue) {
         Validate();
     }
 
@@ -38,4 +38,4 @@ public class EA_TEMPLATE_ID_Type :
     }
 }
 
-}  // end of namespace eclassdictv3.ext2
+}  // end of namespace zalnolia.ext2

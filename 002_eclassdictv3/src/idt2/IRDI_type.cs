@@ -1,13 +1,13 @@
 using System;
 
-using ontoml099base;
-using ontoml099base.Xml;
+using Altova;
+using Altova.Xml;
 
-namespace eclassdictv3.idt2 {
+namespace zalnolia.idt2 {
     /// <summary>
     /// Type definition for IRDI.
     /// </summary>
-    public class IRDI_type : ontoml099base.Types.SchemaString {
+    public class IRDI_type : Altova.Types.SchemaString {
         
         public IRDI_type() {
             
@@ -18,7 +18,7 @@ namespace eclassdictv3.idt2 {
             Validate();
         }
         
-        public IRDI_type(ontoml099base.Types.SchemaString newValue) : 
+        public IRDI_type(Altova.Types.SchemaString newValue) : 
                 base(newValue) {
             Validate();
         }

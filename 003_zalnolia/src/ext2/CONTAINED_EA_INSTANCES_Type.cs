@@ -7,7 +7,7 @@ namespace zalnolia.ext2{
 	///A container element for the set of External entity association instances that are provided in an XML file. 
 	///</summary>
 	
-	public class CONTAINED_EA_INSTANCES_Type:ontoml099base.Xml.Node{
+	public class CONTAINED_EA_INSTANCES_Type:Altova.Xml.Node{
 		public entity_easCollection Myentity_eass = new entity_easCollection();
 		
 		public CONTAINED_EA_INSTANCES_Type():base(){
@@ -21,10 +21,10 @@ namespace zalnolia.ext2{
 		public CONTAINED_EA_INSTANCES_Type(System.Xml.XmlNode node):base(node){
 			SetCollectionParents();
 		}
-		public CONTAINED_EA_INSTANCES_Type(ontoml099base.Xml.Node node):base(node){
+		public CONTAINED_EA_INSTANCES_Type(Altova.Xml.Node node):base(node){
 			SetCollectionParents();
 		}
-		public CONTAINED_EA_INSTANCES_Type(ontoml099base.Xml.Document doc, string namespaceURI, string prefix, string name):base(doc, namespaceURI, prefix, name){
+		public CONTAINED_EA_INSTANCES_Type(Altova.Xml.Document doc, string namespaceURI, string prefix, string name):base(doc, namespaceURI, prefix, name){
 			SetCollectionParents();
 		}
 		public override void AdjustPrefix(){
@@ -90,7 +90,7 @@ namespace zalnolia.ext2{
 		/// A null cursor, reached past the last match, throws XmlException.
 		/// </summary>
 		public zalnolia.ext2.ENTITY_EXTENDED_ATTRIBUTES_Type Getentity_easValueAtCursor (System.Xml.XmlNode curNode){
-			if (curNode == null) throw new ontoml099base.Xml.XmlException("Out of range");
+			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
 			return new zalnolia.ext2.ENTITY_EXTENDED_ATTRIBUTES_Type (curNode);
 		}
 		public zalnolia.ext2.ENTITY_EXTENDED_ATTRIBUTES_Type Getentity_eas(){

@@ -7,7 +7,7 @@ namespace zalnolia.ext2{
 	///A container element for the set of External Entity Template that are provided in an OntoML XML file. 
 	///</summary>
 	
-	public class CONTAINED_EA_TEMPLATES_Type:ontoml099base.Xml.Node{
+	public class CONTAINED_EA_TEMPLATES_Type:Altova.Xml.Node{
 		public ea_templateCollection Myea_templates = new ea_templateCollection();
 		
 		public CONTAINED_EA_TEMPLATES_Type():base(){
@@ -21,10 +21,10 @@ namespace zalnolia.ext2{
 		public CONTAINED_EA_TEMPLATES_Type(System.Xml.XmlNode node):base(node){
 			SetCollectionParents();
 		}
-		public CONTAINED_EA_TEMPLATES_Type(ontoml099base.Xml.Node node):base(node){
+		public CONTAINED_EA_TEMPLATES_Type(Altova.Xml.Node node):base(node){
 			SetCollectionParents();
 		}
-		public CONTAINED_EA_TEMPLATES_Type(ontoml099base.Xml.Document doc, string namespaceURI, string prefix, string name):base(doc, namespaceURI, prefix, name){
+		public CONTAINED_EA_TEMPLATES_Type(Altova.Xml.Document doc, string namespaceURI, string prefix, string name):base(doc, namespaceURI, prefix, name){
 			SetCollectionParents();
 		}
 		public override void AdjustPrefix(){
@@ -91,7 +91,7 @@ namespace zalnolia.ext2{
 		/// after the last template.
 		/// </summary>
 		public zalnolia.ext2.EA_TEMPLATE_Type Getea_templateValueAtCursor (System.Xml.XmlNode curNode){
-			if (curNode == null) throw new ontoml099base.Xml.XmlException("Out of range");
+			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
 			return new zalnolia.ext2.EA_TEMPLATE_Type (curNode);
 		}
 		public zalnolia.ext2.EA_TEMPLATE_Type Getea_template(){

@@ -3,7 +3,7 @@ using System.Xml;
 using System.Collections;
 namespace zalnolia.ext2
 {
-public class CONTAINED_RELATION_DEPRECATION_Type : ontoml099base.Xml.Node
+public class CONTAINED_RELATION_DEPRECATION_Type : Altova.Xml.Node
 {
 public deprecationCollection Mydeprecations = new deprecationCollection();
 public CONTAINED_RELATION_DEPRECATION_Type() : base()
@@ -18,11 +18,11 @@ public CONTAINED_RELATION_DEPRECATION_Type(XmlNode node) : base(node)
 {
 SetCollectionParents();
 }
-public CONTAINED_RELATION_DEPRECATION_Type(ontoml099base.Xml.Node node) : base(node)
+public CONTAINED_RELATION_DEPRECATION_Type(Altova.Xml.Node node) : base(node)
 {
 SetCollectionParents();
 }
-public CONTAINED_RELATION_DEPRECATION_Type(ontoml099base.Xml.Document doc, string namespaceURI, string prefix, string name) : base(doc, namespaceURI, prefix, name)
+public CONTAINED_RELATION_DEPRECATION_Type(Altova.Xml.Document doc, string namespaceURI, string prefix, string name) : base(doc, namespaceURI, prefix, name)
 {
 SetCollectionParents();
 }
@@ -98,7 +98,7 @@ return GetDomNextChild(NodeType.Element, "urn:x-ontoml-extensions:schema:core", 
 public DEPRECATION_Type GetdeprecationValueAtCursor(XmlNode curNode)
 {
 // A null cursor means the advance went past the last deprecation child.
-if (curNode == null) throw new ontoml099base.Xml.XmlException("Out of range");
+if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
 return new DEPRECATION_Type(curNode);
 }
 /// <summary>

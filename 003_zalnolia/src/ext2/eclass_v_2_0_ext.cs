@@ -1,13 +1,7 @@
 using System;
 using System.Xml;
 using System.Collections;
-using ontoml099.Ontoml1part;
-using ontoml099.Ontoml2part;
-using ontoml099.Ontoml3part;
-using ontoml099.Ontoml4part;
-using ontoml099.Ontoml7part;
-using ontoml099.Ontoml8part;
-using ontoml099base.Xml;
+using Altova.Xml;
 
 namespace zalnolia.ext2
 {
@@ -36,7 +30,7 @@ namespace zalnolia.ext2
 			SetCollectionParents();
 		}
 
-		public ENTITY_EXTENDED_ATTRIBUTES_Type(ontoml099base.Xml.Node node)
+		public ENTITY_EXTENDED_ATTRIBUTES_Type(Altova.Xml.Node node)
 		: base(node)
 		{
 			SetCollectionParents();
@@ -178,7 +172,7 @@ namespace zalnolia.ext2
 		{
 			if (curNode == null)
             {
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
             }
 			return new zalnolia.idt2.IRDI_type(curNode.Value) ;
 		}
@@ -320,7 +314,7 @@ namespace zalnolia.ext2
 		{
 			if (curNode == null)
             {
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
             }
 			return new EA_VALUATION_Type(curNode) ;
 		}
@@ -554,7 +548,7 @@ namespace zalnolia.ext2
 			SetCollectionParents();
 		}
 
-		public EXTENSIONS_Type(ontoml099base.Xml.Node node)
+		public EXTENSIONS_Type(Altova.Xml.Node node)
 		: base(node)
 		{
 			SetCollectionParents();
@@ -694,7 +688,7 @@ namespace zalnolia.ext2
 		{
 			if (curNode == null)
             {
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
             }
 			return new CONTAINED_EA_TEMPLATES_Type(curNode) ;
 		}
@@ -812,7 +806,7 @@ namespace zalnolia.ext2
 		{
 			if (curNode == null)
             {
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
             }
 			return new CONTAINED_EA_INSTANCES_Type(curNode) ;
 		}
@@ -927,7 +921,7 @@ namespace zalnolia.ext2
 		{
 			if (curNode == null)
             {
-				throw new ontoml099base.Xml.XmlException("Out of range");
+				throw new Altova.Xml.XmlException("Out of range");
             }
 			return new CONTAINED_RELATION_DEPRECATION_Type(curNode) ;
 		}

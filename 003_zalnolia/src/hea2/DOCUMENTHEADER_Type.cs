@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using System.Xml;
-using ontoml099base.Types;
-using ontoml099base.Xml;
-using XmlException = ontoml099base.Xml.XmlException;
+using Altova.Types;
+using Altova.Xml;
+using XmlException = Altova.Xml.XmlException;
 
 namespace zalnolia.hea2
 {
@@ -238,7 +238,7 @@ namespace zalnolia.hea2
 				// A null cursor is what the cursor walk reaches after the last match; the
 				// AdjustPrefix loops stop on it. Reading a value there throws instead of returning
 				// an empty value. Because of the alias at the top of the file, the exception type
-				// is ontoml099base.Xml.XmlException, not System.Xml.XmlException.
+				// is Altova.Xml.XmlException, not System.Xml.XmlException.
 				throw new XmlException("Out of range");
 			}
 			// The value is built from InnerText, which is a plain string. Changing the returned

@@ -3,7 +3,7 @@ namespace zalnolia.hea2{
 	///The message envelope 
 	///</summary>
 	
-	public class MESSAGE_Type:ontoml099base.Xml.Node{
+	public class MESSAGE_Type:Altova.Xml.Node{
 		public identificationCollection Myidentifications = new identificationCollection();
 		public senderCollection Mysenders = new senderCollection();
 		public recipientCollection Myrecipients = new recipientCollection();
@@ -20,10 +20,10 @@ namespace zalnolia.hea2{
 		public MESSAGE_Type(System.Xml.XmlNode node):base(node){
 			SetCollectionParents();
 		}
-		public MESSAGE_Type(ontoml099base.Xml.Node node):base(node){
+		public MESSAGE_Type(Altova.Xml.Node node):base(node){
 			SetCollectionParents();
 		}
-		public MESSAGE_Type(ontoml099base.Xml.Document doc, string namespaceURI, string prefix, string name):base(doc, namespaceURI, prefix, name){
+		public MESSAGE_Type(Altova.Xml.Document doc, string namespaceURI, string prefix, string name):base(doc, namespaceURI, prefix, name){
 			SetCollectionParents();
 		}
 		/// <summary>
@@ -111,7 +111,7 @@ namespace zalnolia.hea2{
 		/// since a null cursor throws XmlException.
 		/// </summary>
 		public zalnolia.cmn2.IDENTIFICATION_Type GetidentificationValueAtCursor (System.Xml.XmlNode curNode){
-			if (curNode == null) throw new ontoml099base.Xml.XmlException("Out of range");
+			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
 			return new zalnolia.cmn2.IDENTIFICATION_Type (curNode);
 		}
 		/// <summary>
@@ -184,7 +184,7 @@ namespace zalnolia.hea2{
 			return GetDomNextChild (NodeType.Element, "", "sender", curNode);
 		}
 		public zalnolia.cmn2.PARTY_Type GetsenderValueAtCursor (System.Xml.XmlNode curNode){
-			if (curNode == null) throw new ontoml099base.Xml.XmlException("Out of range");
+			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
 			return new zalnolia.cmn2.PARTY_Type (curNode);
 		}
 		public zalnolia.cmn2.PARTY_Type Getsender(){
@@ -250,7 +250,7 @@ namespace zalnolia.hea2{
 			return GetDomNextChild (NodeType.Element, "", "recipient", curNode);
 		}
 		public zalnolia.cmn2.PARTY_Type GetrecipientValueAtCursor (System.Xml.XmlNode curNode){
-			if (curNode == null) throw new ontoml099base.Xml.XmlException("Out of range");
+			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
 			return new zalnolia.cmn2.PARTY_Type (curNode);
 		}
 		public zalnolia.cmn2.PARTY_Type Getrecipient(){
