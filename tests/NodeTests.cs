@@ -1,4 +1,3 @@
-using System.IO;
 using System.Xml;
 using Xunit;
 
@@ -113,21 +112,11 @@ namespace Tests
 			id.SetValue( new Altova.Types.SchemaString( "ORIG" ) );
 			reference.AddID( id );
 
-			string file = Path.GetTempFileName();
-			try
-			{
-				doc.Save( reference, file );
-				string text = File.ReadAllText( file );
-				Assert.Contains( "<gdt:OriginatorReference xmlns:gdt=\"" + Gdt + "\" xmlns:ect=\"urn:x-elrorel:schema:core\">", text );
-				Assert.Contains( "<gdt:ID>ORIG</gdt:ID>", text );
-
-				var loaded = new gdt.ElrorelOriginatorReference( new FenteLin.FenteLinDoc().Load( file ) );
-				Assert.Equal( "ORIG", loaded.GetID().GetValue().ToString() );
-			}
-			finally
-			{
-				File.Delete( file );
-			}
+			string text;
+			var loaded = new gdt.ElrorelOriginatorReference( TempFiles.SaveAndLoad( doc, reference, out text ) );
+			Assert.Contains( "<gdt:OriginatorReference xmlns:gdt=\"" + Gdt + "\" xmlns:ect=\"urn:x-elrorel:schema:core\">", text );
+			Assert.Contains( "<gdt:ID>ORIG</gdt:ID>", text );
+			Assert.Equal( "ORIG", loaded.GetID().GetValue().ToString() );
 		}
 	}
 }
