@@ -38,7 +38,7 @@ namespace Altova.Types
 				return;
 			Match m = Regex.Match( text.Trim(), "^" + pattern + @"(?<tz>Z|(?<ts>[+-])(?<th>[0-9][0-9]):(?<tm>[0-9][0-9]))?$" );
 			if ( !m.Success )
-				throw new StringParseException( "'" + text + "' is not a valid " + typeName );
+				throw ParseError( text, typeName );
 			myValue = Parse( text, t => new DateTime( Part( m, "y", 1 ), Part( m, "mo", 1 ), Part( m, "d", 1 ),
 				Part( m, "h", 0 ), Part( m, "mi", 0 ), Part( m, "s", 0 ) ).AddTicks( FractionTicks( m.Groups["f"].Value ) ), typeName );
 			hasTimezone = m.Groups["tz"].Success;

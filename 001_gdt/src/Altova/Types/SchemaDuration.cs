@@ -29,7 +29,7 @@ namespace Altova.Types
 			Match m = Regex.Match( newvalue.Trim(),
 				@"^(?<n>-)?P(?:(?<y>[0-9]+)Y)?(?:(?<mo>[0-9]+)M)?(?:(?<d>[0-9]+)D)?(?<t>T(?:(?<h>[0-9]+)H)?(?:(?<mi>[0-9]+)M)?(?:(?<s>[0-9]+(?:\.[0-9]+)?)S)?)?$" );
 			if ( !m.Success || m.Value.EndsWith( "P" ) || m.Value.EndsWith( "T" ) )
-				throw new StringParseException( "'" + newvalue + "' is not a valid xs:duration" );
+				throw ParseError( newvalue, "xs:duration" );
 			negative = m.Groups["n"].Success;
 			years = Parse( Group( m, "y" ), Int32.Parse, "xs:duration" );
 			months = Parse( Group( m, "mo" ), Int32.Parse, "xs:duration" );

@@ -42,8 +42,16 @@ namespace Altova.Types
 			}
 			catch ( Exception e ) when ( e is FormatException || e is OverflowException || e is ArgumentException )
 			{
-				throw new StringParseException( "'" + text + "' is not a valid " + typeName );
+				throw ParseError( text, typeName );
 			}
+		}
+
+		/// <summary>
+		/// The error for text that is not in the lexical form of the schema type.
+		/// </summary>
+		protected static StringParseException ParseError( string text, string typeName )
+		{
+			return new StringParseException( "'" + text + "' is not a valid " + typeName );
 		}
 
 		public abstract bool BoolValue();

@@ -240,6 +240,13 @@ namespace Altova.Xml
 			return domNode.OwnerDocument.CreateElement( PrefixFor( namespaceURI ), localName, namespaceURI );
 		}
 
+		XmlElement CreateDomElement( string namespaceURI, string localName, string value )
+		{
+			XmlElement element = CreateDomElement( namespaceURI, localName );
+			element.InnerText = value;
+			return element;
+		}
+
 		/// <summary>
 		/// Sets the attribute, adding it when it is not there: an element has one at the most.
 		/// </summary>
@@ -256,9 +263,7 @@ namespace Altova.Xml
 		{
 			if ( type == NodeType.Attribute )
 				return SetDomAttribute( namespaceURI, localName, value );
-			XmlElement element = CreateDomElement( namespaceURI, localName );
-			element.InnerText = value;
-			return InsertAfterLastOf( namespaceURI, localName, element );
+			return InsertAfterLastOf( namespaceURI, localName, CreateDomElement( namespaceURI, localName, value ) );
 		}
 
 		/// <summary>
@@ -274,9 +279,7 @@ namespace Altova.Xml
 		{
 			if ( type == NodeType.Attribute )
 				return SetDomAttribute( namespaceURI, localName, value );
-			XmlElement element = CreateDomElement( namespaceURI, localName );
-			element.InnerText = value;
-			return InsertAt( namespaceURI, localName, index, element );
+			return InsertAt( namespaceURI, localName, index, CreateDomElement( namespaceURI, localName, value ) );
 		}
 
 		protected XmlNode ReplaceDomChildAt( NodeType type, string namespaceURI, string localName, int index, string value )
@@ -288,19 +291,18 @@ namespace Altova.Xml
 
 		/// <summary>
 		/// Makes the element that goes into this node's tree for the given wrapper: a copy named
-		/// localName in namespaceURI, with the wrapper's attributes and children, imported from
-		/// its own document where needed. The wrapper is moved onto the copy.
+		/// localName in namespaceURI, with copies of the wrapper's attributes and children taken
+		/// into this document, whichever document they come from. The wrapper is moved onto the
+		/// copy.
 		/// </summary>
 		XmlElement ElementFor( string namespaceURI, string localName, Node node )
 		{
 			XmlElement element = CreateDomElement( namespaceURI, localName );
-			XmlNode source = node.domNode;
-			if ( source.OwnerDocument != domNode.OwnerDocument )
-				source = domNode.OwnerDocument.ImportNode( source, true );
-			foreach ( XmlAttribute attribute in source.Attributes )
-				element.Attributes.Append( (XmlAttribute)attribute.CloneNode( true ) );
-			foreach ( XmlNode child in source.ChildNodes )
-				element.AppendChild( child.CloneNode( true ) );
+			XmlDocument doc = domNode.OwnerDocument;
+			foreach ( XmlAttribute attribute in node.domNode.Attributes )
+				element.Attributes.Append( (XmlAttribute)doc.ImportNode( attribute, true ) );
+			foreach ( XmlNode child in node.domNode.ChildNodes )
+				element.AppendChild( doc.ImportNode( child, true ) );
 			node.domNode = element;
 			return element;
 		}
