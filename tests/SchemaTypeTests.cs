@@ -94,6 +94,16 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SchemaStringComparesWithNull()
+		{
+			SchemaString text = new SchemaString( "a" ), none = null;
+			Assert.False( text == null );
+			Assert.True( text != null );
+			Assert.True( none == null );
+			Assert.True( text == new SchemaString( "a" ) );
+		}
+
+		[Fact]
 		public void SchemaStringThatIsNotConvertibleNamesTheTargetType()
 		{
 			var text = new SchemaString( "abc" );

@@ -187,6 +187,8 @@ namespace Altova.Types
 		/// </summary>
 		public static bool operator == (SchemaString obj1, SchemaString obj2)
 		{
+			if ( (object)obj1 == null || (object)obj2 == null )
+				return( (object)obj1 == (object)obj2 );
 			return( obj1.myValue == obj2.myValue );
 		}
 
@@ -195,7 +197,7 @@ namespace Altova.Types
 		/// </summary>
 		public static bool operator != (SchemaString obj1, SchemaString obj2)
 		{
-			return( obj1.myValue != obj2.myValue );
+			return( !( obj1 == obj2 ) );
 		}
 
 		#endregion
