@@ -142,5 +142,16 @@ namespace Tests
 
 			Assert.Equal( label, root.GetProperty().ToString() );
 		}
+
+		/// <summary>
+		/// A defined property whose Reference is not there yet leaves out only the reference's parts.
+		/// </summary>
+		[Fact]
+		public void DefinedPropertyLabelWithoutReferenceKeepsItsOtherParts()
+		{
+			MiraRel.FenteLinType root = Load( Dictionary( "<PropertyDefinitionClass><g:DefinedProperty><g:OrdinalNumberValue>1</g:OrdinalNumberValue></g:DefinedProperty></PropertyDefinitionClass>" ) );
+
+			Assert.Equal( "Property[] Index = 1; ", root.GetPropertyDefinitionClass().GetDefinedProperty().ToString() );
+		}
 	}
 }

@@ -785,7 +785,7 @@ namespace gdt
 		public override string ToString()
 		{
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
-			PropertyReference Property = this.GetReference();
+			PropertyReference Property = this.HasReference() ? this.GetReference() : null;
 			sb.Append("Property[");
 			// Each part has its own try, so a missing or unreadable value drops only that part.
 			// Label and value are concatenated before Append, so a failure leaves no partial text.
