@@ -225,7 +225,7 @@ namespace gdt
 		/// It will be inserted after the last existing element.</summary>
         public void AddAllowedPropertyValueElement(AllowedPropertyValueElementType newValue)
         {
-            AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "AllowedPropertyValueElement", newValue, int.MaxValue);
+            AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "AllowedPropertyValueElement", newValue, 26);
         }
 
         /// <summary>Adds the given new value in the sequence at the given zero-based index.</summary>
