@@ -902,7 +902,7 @@ namespace gdt
 		{
 			// Appends the ExtendedAttribute node. Its maximum is unbounded, so repeated adds keep
 			// adding siblings.
-			AppendDomElement( "http://sap.com/xi/SAPGlobal/Global", "ExtendedAttribute", newValue, 43 );
+			AppendDomElement( "http://sap.com/xi/SAPGlobal/Global", "ExtendedAttribute", newValue, 47 );
 		}
 		
 		// Insert a new element
