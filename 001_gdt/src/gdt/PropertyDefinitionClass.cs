@@ -2443,11 +2443,10 @@ namespace gdt {
 				RemoveDefinedPropertyAt(0);
 		}
 		/// <summary>
-		/// The last argument is Int32.MaxValue here, where the neighbouring Add methods pass their
-		/// place in the declared order. It is handed to AppendDomElement unchanged.
+		/// 19 is DefinedProperty's place in the declared order.
 		/// </summary>
 		public void AddDefinedProperty(DefinedPropertyTypeClass newValue) {
-			AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "DefinedProperty", newValue, Int32.MaxValue);
+			AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "DefinedProperty", newValue, 19);
 		}
 		public void InsertDefinedPropertyAt(DefinedPropertyTypeClass newValue, int index) {
 			InsertDomElementAt("http://sap.com/xi/SAPGlobal/Global", "DefinedProperty", index, newValue);
