@@ -59,7 +59,7 @@ namespace Tests
 		[Fact]
 		public void EnumerationAcceptsOnlyItsValuesExactly()
 		{
-			// No simple type under 001_gdt enumerates its values; these are part 002's.
+			// Only the dictionary exchange schema (zalnolia) has simple types that enumerate their values.
 			Assert.Equal( "BASIC", new zalnolia.cmn2.CONTENT_MODEL_Type( "BASIC" ).Value );
 			Assert.Equal( "ADVANCED", new zalnolia.cmn2.CONTENT_MODEL_Type( "ADVANCED" ).Value );
 			Refused( "Value of CONTENT_MODEL_Type is invalid.", () => new zalnolia.cmn2.CONTENT_MODEL_Type( "basic" ) );
