@@ -139,7 +139,7 @@ namespace LanvaVel
 			}
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 			{
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		/*End collection class implementation*/

@@ -405,7 +405,7 @@ namespace LanvaVel
 			}
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 			{
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		/*End collection class implementation*/
@@ -425,7 +425,7 @@ namespace LanvaVel
 			}
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 			{
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		/*End collection class implementation*/
@@ -445,7 +445,7 @@ namespace LanvaVel
 			}
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 			{
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		/*End collection class implementation*/
@@ -465,7 +465,7 @@ namespace LanvaVel
 			}
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 			{
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		/*End collection class implementation*/

@@ -229,7 +229,7 @@ namespace LanvaVel
 			}
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 			{
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		/*End collection class implementation*/
@@ -249,7 +249,7 @@ namespace LanvaVel
 			}
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 			{
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		/*End collection class implementation*/

@@ -22,7 +22,7 @@ namespace ect {
 			}
 	
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 	
 	
@@ -80,7 +80,7 @@ namespace ect {
 			}
 	
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 	
 	
@@ -129,7 +129,7 @@ namespace ect {
 			}
 	
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 	
 	
@@ -178,7 +178,7 @@ namespace ect {
 			}
 	
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 	
 	
@@ -227,7 +227,7 @@ namespace ect {
 			}
 	
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 	
 	

@@ -193,7 +193,7 @@ return 1;
 			// Appends the given node itself, not its text, unlike the simple-valued children
 			// below. The trailing 0 is this child's place among the five children, matching the
 			// order used in AdjustPrefix.
-			AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "PropertyValue", (Altova.Xml.Node)newValue, 0);
+			AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "PropertyValue", newValue, 0);
 		}
 		
 		/// <summary>Inserts a new PropertyValue child before the child at the given index.</summary>

@@ -461,7 +461,7 @@ namespace gdt
             #region IEnumerable Members
             IEnumerator IEnumerable.GetEnumerator()
             {
-                return (IEnumerator)GetEnumerator();
+                return GetEnumerator();
             }
             #endregion
 
@@ -544,7 +544,7 @@ namespace gdt
             #region IEnumerable Members
             IEnumerator IEnumerable.GetEnumerator()
             {
-                return (IEnumerator)GetEnumerator();
+                return GetEnumerator();
             }
             #endregion
 
@@ -610,7 +610,7 @@ namespace gdt
             #region IEnumerable Members
             IEnumerator IEnumerable.GetEnumerator()
             {
-                return (IEnumerator)GetEnumerator();
+                return GetEnumerator();
             }
             #endregion
 
@@ -676,7 +676,7 @@ namespace gdt
             #region IEnumerable Members
             IEnumerator IEnumerable.GetEnumerator()
             {
-                return (IEnumerator)GetEnumerator();
+                return GetEnumerator();
             }
             #endregion
 

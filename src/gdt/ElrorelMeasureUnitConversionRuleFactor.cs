@@ -327,7 +327,7 @@ namespace gdt
 			}
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 			{
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 
         }
@@ -392,7 +392,7 @@ namespace gdt
 			}
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 			{
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 
         }

@@ -200,7 +200,7 @@ namespace gdt
 			}
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 			{
-				return (System.Collections.IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 
         }

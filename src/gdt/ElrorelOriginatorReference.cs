@@ -140,17 +140,17 @@ namespace gdt
 		public void AddID(ElrorelOriginatorID newValue)
 		{
 			// The trailing 0 matches ID being the first and only child declared here.
-			AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "ID", (Altova.Xml.Node)newValue, 0);
+			AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "ID", newValue, 0);
 		}
 
 		public void InsertIDAt(ElrorelOriginatorID newValue, int index)
 		{
-			InsertDomElementAt("http://sap.com/xi/SAPGlobal/Global", "ID", index, (Altova.Xml.Node)newValue);
+			InsertDomElementAt("http://sap.com/xi/SAPGlobal/Global", "ID", index, newValue);
 		}
 
 		public void ReplaceIDAt(ElrorelOriginatorID newValue, int index)
 		{
-			ReplaceDomElementAt("http://sap.com/xi/SAPGlobal/Global", "ID", index, (Altova.Xml.Node)newValue);
+			ReplaceDomElementAt("http://sap.com/xi/SAPGlobal/Global", "ID", index, newValue);
 		}
 
 		public class IDCollection : IEnumerable

@@ -122,15 +122,15 @@ namespace gdt
 		}		
 		public void AddElrorelPropertyValuation(PropertyValuation newValue)
 		{
-			AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "ElrorelPropertyValuation", (Altova.Xml.Node)newValue, 0);
+			AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "ElrorelPropertyValuation", newValue, 0);
 		}
 		public void InsertElrorelPropertyValuationAt(PropertyValuation newValue, int index)
 		{
-			InsertDomElementAt("http://sap.com/xi/SAPGlobal/Global", "ElrorelPropertyValuation", index, (Altova.Xml.Node)newValue);
+			InsertDomElementAt("http://sap.com/xi/SAPGlobal/Global", "ElrorelPropertyValuation", index, newValue);
 		}
 		public void ReplaceElrorelPropertyValuationAt(PropertyValuation newValue, int index)
 		{
-			ReplaceDomElementAt("http://sap.com/xi/SAPGlobal/Global", "ElrorelPropertyValuation", index, (Altova.Xml.Node)newValue);
+			ReplaceDomElementAt("http://sap.com/xi/SAPGlobal/Global", "ElrorelPropertyValuation", index, newValue);
 		}
 		public class ElrorelPropertyValuationCollection : System.Collections.IEnumerable
 		{

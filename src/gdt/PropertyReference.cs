@@ -835,7 +835,7 @@ namespace gdt
 			
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		
@@ -904,7 +904,7 @@ namespace gdt
 			
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		
@@ -966,7 +966,7 @@ namespace gdt
 			
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		
@@ -1027,7 +1027,7 @@ namespace gdt
 			
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		
@@ -1088,7 +1088,7 @@ namespace gdt
 			
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		
@@ -1149,7 +1149,7 @@ namespace gdt
 			
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		
@@ -1210,7 +1210,7 @@ namespace gdt
 			
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator) GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		

@@ -988,17 +988,17 @@ namespace gdt
 		{
 			// References are appended as element nodes from the given wrapper, not as text built
 			// with ToString() as the simple-typed children are.
-			AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "Reference", (Altova.Xml.Node)newValue, 0);
+			AppendDomElement("http://sap.com/xi/SAPGlobal/Global", "Reference", newValue, 0);
 		}
 
 		public void InsertReferenceAt(ElrorelClassVariantTableReference newValue, int index)
 		{
-			InsertDomElementAt("http://sap.com/xi/SAPGlobal/Global", "Reference", index, (Altova.Xml.Node)newValue);
+			InsertDomElementAt("http://sap.com/xi/SAPGlobal/Global", "Reference", index, newValue);
 		}
 
 		public void ReplaceReferenceAt(ElrorelClassVariantTableReference newValue, int index)
 		{
-			ReplaceDomElementAt("http://sap.com/xi/SAPGlobal/Global", "Reference", index, (Altova.Xml.Node)newValue);
+			ReplaceDomElementAt("http://sap.com/xi/SAPGlobal/Global", "Reference", index, newValue);
 		}
 
         #region collection objects for maxOccurs > 9

@@ -39,7 +39,7 @@ namespace gdt {
 			/// Current before MoveNext, or after it has returned false, passes -1 or the count as
 			/// the index.
 			/// </summary>
-			public FloatValue Current { get { return ((FloatValue) (parent.GetValAxisDxAt(nIndex))); } }
+			public FloatValue Current { get { return parent.GetValAxisDxAt(nIndex); } }
 			object System.Collections.IEnumerator.Current { get { return Current; } }
 		}
 		public ValAxisDyCollection MyValAxisDys = new ValAxisDyCollection();	// Aggregation cache member
@@ -57,7 +57,7 @@ namespace gdt {
 			public ValAxisDyEnumerator(ValAxis1DType par) { parent = par; nIndex = -1; }
 			public void Reset() { nIndex = -1; }
 			public bool MoveNext() { nIndex++; return nIndex < parent.ValAxisDyCount; }
-			public FloatValue Current { get { return ((FloatValue) (parent.GetValAxisDyAt(nIndex))); } }
+			public FloatValue Current { get { return parent.GetValAxisDyAt(nIndex); } }
 			object System.Collections.IEnumerator.Current { get { return Current; } }
 		}
 		public ValAxisDzCollection MyValAxisDzs = new ValAxisDzCollection();	// Aggregation cache member
@@ -75,7 +75,7 @@ namespace gdt {
 			public ValAxisDzEnumerator(ValAxis1DType par) { parent = par; nIndex = -1; }
 			public void Reset() { nIndex = -1; }
 			public bool MoveNext() { nIndex++; return nIndex < parent.ValAxisDzCount; }
-			public FloatValue Current { get { return ((FloatValue) (parent.GetValAxisDzAt(nIndex))); } }
+			public FloatValue Current { get { return parent.GetValAxisDzAt(nIndex); } }
 			object System.Collections.IEnumerator.Current { get { return Current; } }
 		}
 
@@ -242,7 +242,7 @@ namespace gdt {
 			public ValAxisRzEnumerator(ValAxis2DType par) { parent = par; nIndex = -1; }
 			public void Reset() { nIndex = -1; }
 			public bool MoveNext() { nIndex++; return nIndex < parent.ValAxisRzCount; }
-			public FloatValue Current { get { return ((FloatValue) (parent.GetValAxisRzAt(nIndex))); } }
+			public FloatValue Current { get { return parent.GetValAxisRzAt(nIndex); } }
 			object System.Collections.IEnumerator.Current { get { return Current; } }
 		}
 		public ValAxisDxCollection MyValAxisDxs = new ValAxisDxCollection();	// Aggregation cache member
@@ -260,7 +260,7 @@ namespace gdt {
 			public ValAxisDxEnumerator(ValAxis2DType par) { parent = par; nIndex = -1; }
 			public void Reset() { nIndex = -1; }
 			public bool MoveNext() { nIndex++; return nIndex < parent.ValAxisDxCount; }
-			public FloatValue Current { get { return ((FloatValue) (parent.GetValAxisDxAt(nIndex))); } }
+			public FloatValue Current { get { return parent.GetValAxisDxAt(nIndex); } }
 			object System.Collections.IEnumerator.Current { get { return Current; } }
 		}
 		public ValAxisDzCollection MyValAxisDzs = new ValAxisDzCollection();	// Aggregation cache member
@@ -278,7 +278,7 @@ namespace gdt {
 			public ValAxisDzEnumerator(ValAxis2DType par) { parent = par; nIndex = -1; }
 			public void Reset() { nIndex = -1; }
 			public bool MoveNext() { nIndex++; return nIndex < parent.ValAxisDzCount; }
-			public FloatValue Current { get { return ((FloatValue) (parent.GetValAxisDzAt(nIndex))); } }
+			public FloatValue Current { get { return parent.GetValAxisDzAt(nIndex); } }
 			object System.Collections.IEnumerator.Current { get { return Current; } }
 		}
 

@@ -302,7 +302,7 @@ namespace gdt {
             /// Current, while non-generic callers still get an IEnumerator.
             /// </summary>
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-                return (System.Collections.IEnumerator) GetEnumerator();
+                return GetEnumerator();
             }
             
             public ValMatrixNxMRowType Parent {
@@ -363,7 +363,7 @@ namespace gdt {
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-                return (System.Collections.IEnumerator) GetEnumerator();
+                return GetEnumerator();
             }
             
             public ValMatrixNxMRowType Parent {
@@ -904,7 +904,7 @@ namespace gdt {
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-                return (System.Collections.IEnumerator) GetEnumerator();
+                return GetEnumerator();
             }
             
             public ValueGroupType Parent {
@@ -957,7 +957,7 @@ namespace gdt {
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-                return (System.Collections.IEnumerator) GetEnumerator();
+                return GetEnumerator();
             }
             
             public ValueGroupType Parent {
@@ -1009,7 +1009,7 @@ namespace gdt {
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-                return (System.Collections.IEnumerator) GetEnumerator();
+                return GetEnumerator();
             }
             
             public ValueGroupType Parent {
@@ -1061,7 +1061,7 @@ namespace gdt {
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-                return (System.Collections.IEnumerator) GetEnumerator();
+                return GetEnumerator();
             }
             
             public ValueGroupType Parent {

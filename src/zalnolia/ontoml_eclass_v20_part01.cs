@@ -132,7 +132,7 @@ namespace zalnolia.dic2
 
 		IEnumerator IEnumerable.GetEnumerator()
 		{
-			return (IEnumerator) GetEnumerator();
+			return GetEnumerator();
 		}
 	}
 	public class headerEnumerator : IEnumerator
@@ -312,7 +312,7 @@ namespace zalnolia.dic2
 
 		IEnumerator IEnumerable.GetEnumerator()
 		{
-			return (IEnumerator) GetEnumerator();
+			return GetEnumerator();
 		}
 	}
 	public class ontoml2Enumerator : IEnumerator
@@ -473,7 +473,7 @@ namespace zalnolia.dic2
 
 		IEnumerator IEnumerable.GetEnumerator()
 		{
-			return (IEnumerator) GetEnumerator();
+			return GetEnumerator();
 		}
 	}
 	public class extensionsEnumerator : IEnumerator

@@ -55,7 +55,7 @@ namespace Altova.Types
 
 		public override decimal DecimalValue()
 		{
-			return Convert.ToDecimal( myValue );
+			return myValue;
 		}
 	}
 }

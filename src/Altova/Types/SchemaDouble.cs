@@ -50,7 +50,7 @@ namespace Altova.Types
 
 		public override double DoubleValue()
 		{
-			return Convert.ToDouble( myValue );
+			return myValue;
 		}
 
 		public override decimal DecimalValue()

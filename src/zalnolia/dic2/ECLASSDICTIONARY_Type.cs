@@ -68,7 +68,7 @@ namespace zalnolia.dic2 {
             for (System.Xml.XmlNode childNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml"); childNode != null; childNode = GetDomNextChild(Altova.Xml.Node.NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", childNode)) {
                 InternalAdjustPrefix(childNode, true);
                 ontoml.ONTOML_Type childObj = new ontoml.ONTOML_Type(childNode);
-                ((Altova.Xml.Node)childObj).AdjustPrefix();
+                childObj.AdjustPrefix();
             }
             // The extensions element is optional; with no match, the loop body never runs.
             for (System.Xml.XmlNode childNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions"); childNode != null; childNode = GetDomNextChild(Altova.Xml.Node.NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions", childNode)) {
@@ -135,7 +135,7 @@ namespace zalnolia.dic2 {
         /// the result to Addheader, InsertheaderAt or ReplaceheaderAt to place it.
         /// </summary>
         public zalnolia.hea2.DOCUMENTHEADER_Type Newheader() {
-            return new zalnolia.hea2.DOCUMENTHEADER_Type(((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("header", "urn:eclass:xml-schema:header:3.0"))));
+            return new zalnolia.hea2.DOCUMENTHEADER_Type(this.domNode.OwnerDocument.CreateElement("header", "urn:eclass:xml-schema:header:3.0"));
         }
         
         /// <summary>
@@ -249,7 +249,7 @@ namespace zalnolia.dic2 {
         /// Insertontoml2At or Replaceontoml2At.
         /// </summary>
         public ontoml.ONTOML_Type Newontoml2() {
-            return new ontoml.ONTOML_Type(((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("ontoml", "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml"))));
+            return new ontoml.ONTOML_Type(this.domNode.OwnerDocument.CreateElement("ontoml", "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml"));
         }
         
         public ontoml.ONTOML_Type Getontoml2At(int index) {
@@ -339,7 +339,7 @@ namespace zalnolia.dic2 {
         }
         
         public zalnolia.ext2.EXTENSIONS_Type Newextensions() {
-            return new zalnolia.ext2.EXTENSIONS_Type(((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("extensions", "urn:x-ontoml-extensions:schema:core"))));
+            return new zalnolia.ext2.EXTENSIONS_Type(this.domNode.OwnerDocument.CreateElement("extensions", "urn:x-ontoml-extensions:schema:core"));
         }
         
         public zalnolia.ext2.EXTENSIONS_Type GetextensionsAt(int index) {

@@ -81,7 +81,7 @@ public DEPRECATION_Type Newdeprecation()
 {
 // The element is created in the owner document but not attached; pass it to Adddeprecation or
 // InsertdeprecationAt to place it.
-return new DEPRECATION_Type((XmlNode) domNode.OwnerDocument.CreateElement("deprecation", "urn:x-ontoml-extensions:schema:core"));
+return new DEPRECATION_Type(domNode.OwnerDocument.CreateElement("deprecation", "urn:x-ontoml-extensions:schema:core"));
 }
 public DEPRECATION_Type GetdeprecationAt(int index)
 {

@@ -288,7 +288,7 @@ namespace zalnolia.ext2
 		/// </summary>
 		public EA_VALUATION_Type Newea()
 		{
-		    return new EA_VALUATION_Type((XmlNode)domNode.OwnerDocument.CreateElement("ea","urn:x-ontoml-extensions:schema:core"));
+		    return new EA_VALUATION_Type(domNode.OwnerDocument.CreateElement("ea","urn:x-ontoml-extensions:schema:core"));
 		}
 
 		public EA_VALUATION_Type GeteaAt(int index)
@@ -666,7 +666,7 @@ namespace zalnolia.ext2
 		/// </summary>
 		public CONTAINED_EA_TEMPLATES_Type Newcontained_ea_templates()
 		{
-		    return new CONTAINED_EA_TEMPLATES_Type((XmlNode)domNode.OwnerDocument.CreateElement("contained_ea_templates","urn:x-ontoml-extensions:schema:core"));
+		    return new CONTAINED_EA_TEMPLATES_Type(domNode.OwnerDocument.CreateElement("contained_ea_templates","urn:x-ontoml-extensions:schema:core"));
 		}
 
 		public CONTAINED_EA_TEMPLATES_Type Getcontained_ea_templatesAt(int index)
@@ -784,7 +784,7 @@ namespace zalnolia.ext2
 
 		public CONTAINED_EA_INSTANCES_Type Newcontained_ea_instances()
 		{
-		    return new CONTAINED_EA_INSTANCES_Type((XmlNode)domNode.OwnerDocument.CreateElement("contained_ea_instances","urn:x-ontoml-extensions:schema:core"));
+		    return new CONTAINED_EA_INSTANCES_Type(domNode.OwnerDocument.CreateElement("contained_ea_instances","urn:x-ontoml-extensions:schema:core"));
 		}
 
 		public CONTAINED_EA_INSTANCES_Type Getcontained_ea_instancesAt(int index)
@@ -899,7 +899,7 @@ namespace zalnolia.ext2
 
 		public CONTAINED_RELATION_DEPRECATION_Type Newcontained_rel_deprecation()
 		{
-		    return new CONTAINED_RELATION_DEPRECATION_Type((XmlNode)domNode.OwnerDocument.CreateElement("contained_rel_deprecation","urn:x-ontoml-extensions:schema:core"));
+		    return new CONTAINED_RELATION_DEPRECATION_Type(domNode.OwnerDocument.CreateElement("contained_rel_deprecation","urn:x-ontoml-extensions:schema:core"));
 		}
 
 		public CONTAINED_RELATION_DEPRECATION_Type Getcontained_rel_deprecationAt(int index)
