@@ -133,8 +133,7 @@ public class ValAxis3DType : Altova.Xml.Node
 	/// </summary>
 	public FloatValue GetValAxisRxAt(int index)
 	{
-		var nodeValue = GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisRx", index));
-		return new FloatValue(nodeValue);
+		return new FloatValue(GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisRx", index)));
 	}
 	/// <summary>
 	/// Reads index 0 only. When the element may be absent, check HasValAxisRx first.
@@ -284,8 +283,7 @@ public class ValAxis3DType : Altova.Xml.Node
 	}
 	public FloatValue GetValAxisRyAt(int index)
 	{
-		var nodeValue = GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisRy", index));
-		return new FloatValue(nodeValue);
+		return new FloatValue(GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisRy", index)));
 	}
 	public FloatValue GetValAxisRy()		// Getter
 	{
@@ -412,8 +410,7 @@ public class ValAxis3DType : Altova.Xml.Node
 	}
 	public FloatValue GetValAxisRzAt(int index)
 	{
-		var nodeValue = GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisRz", index));
-		return new FloatValue(nodeValue);
+		return new FloatValue(GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisRz", index)));
 	}
 	public FloatValue GetValAxisRz()		// Getter
 	{
@@ -540,8 +537,7 @@ public class ValAxis3DType : Altova.Xml.Node
 	}
 	public FloatValue GetValAxisDxAt(int index)
 	{
-		var nodeValue = GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisDx", index));
-		return new FloatValue(nodeValue);
+		return new FloatValue(GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisDx", index)));
 	}
 	public FloatValue GetValAxisDx()		// Getter
 	{
@@ -668,8 +664,7 @@ public class ValAxis3DType : Altova.Xml.Node
 	}
 	public FloatValue GetValAxisDyAt(int index)
 	{
-		var nodeValue = GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisDy", index));
-		return new FloatValue(nodeValue);
+		return new FloatValue(GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisDy", index)));
 	}
 	public FloatValue GetValAxisDy()		// Getter
 	{
@@ -796,8 +791,7 @@ public class ValAxis3DType : Altova.Xml.Node
 	}
 	public FloatValue GetValAxisDzAt(int index)
 	{
-		var nodeValue = GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisDz", index));
-		return new FloatValue(nodeValue);
+		return new FloatValue(GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValAxisDz", index)));
 	}
 	public FloatValue GetValAxisDz()		// Getter
 	{

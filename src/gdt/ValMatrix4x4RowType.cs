@@ -81,8 +81,7 @@ public class ValMatrix4x4RowType : Altova.Xml.Node
 	}
 	public FloatValue GetValMatrix4x4CellAt(int index)
 	{
-		var nodeValue = GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValMatrix4x4Cell", index));
-		return new FloatValue(nodeValue);
+		return new FloatValue(GetDomNodeValue(GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ValMatrix4x4Cell", index)));
 	}
 	/// <summary>
 	/// Returns the first cell only. Use GetValMatrix4x4CellAt or the enumerator to read all four.

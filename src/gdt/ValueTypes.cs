@@ -153,14 +153,14 @@ namespace gdt {
             // The trailing integer differs between elements in these classes (0 for RowID, 1 for
             // ValMatrixNxMCell). Keep the value that belongs to the element when copying this
             // call.
-            System.Xml.XmlNode DOMNode = AppendDomChild(NodeType.Element, 
+            AppendDomChild(NodeType.Element, 
                 "http://sap.com/xi/SAPGlobal/Global", "RowID", newValue.ToString(), 0);
 
         }
         
         public void InsertRowIDAt(Altova.Types.SchemaLong newValue, int index) {
             
-            System.Xml.XmlNode DOMNode = InsertDomChildAt(NodeType.Element, 
+            InsertDomChildAt(NodeType.Element, 
                 "http://sap.com/xi/SAPGlobal/Global", "RowID", index, newValue.ToString());
 
         }
@@ -587,14 +587,14 @@ namespace gdt {
             
             // Passes 0 as the trailing argument; ParentID passes 1, OrdinalNumberValue 2 and
             // PropertyValue 3. Keep each element's own value.
-            System.Xml.XmlNode DOMNode = AppendDomChild(NodeType.Element, 
+            AppendDomChild(NodeType.Element, 
                 "http://sap.com/xi/SAPGlobal/Global", "ID", newValue.ToString(), 0);
 
         }
         
         public void InsertIDAt(IDType2 newValue, int index) {
             
-            System.Xml.XmlNode DOMNode = InsertDomChildAt(NodeType.Element, 
+            InsertDomChildAt(NodeType.Element, 
                 "http://sap.com/xi/SAPGlobal/Global", "ID", index, newValue.ToString());
 
         }
@@ -683,14 +683,14 @@ namespace gdt {
         /// </summary>
         public void AddParentID(ParentIDType newValue) {
             
-            System.Xml.XmlNode DOMNode = AppendDomChild(NodeType.Element, 
+            AppendDomChild(NodeType.Element, 
                 "http://sap.com/xi/SAPGlobal/Global", "ParentID", newValue.ToString(), 1);
 
         }
         
         public void InsertParentIDAt(ParentIDType newValue, int index) {
             
-            System.Xml.XmlNode DOMNode = InsertDomChildAt(NodeType.Element, 
+            InsertDomChildAt(NodeType.Element, 
                 "http://sap.com/xi/SAPGlobal/Global", "ParentID", index, newValue.ToString());
 
         }
@@ -775,14 +775,14 @@ namespace gdt {
         
         public void AddOrdinalNumberValue(OrdinalNumberValue newValue) {
             
-            System.Xml.XmlNode DOMNode = AppendDomChild(NodeType.Element, 
+            AppendDomChild(NodeType.Element, 
                 "http://sap.com/xi/SAPGlobal/Global", "OrdinalNumberValue", newValue.ToString(), 2);
 
         }
         
         public void InsertOrdinalNumberValueAt(OrdinalNumberValue newValue, int index) {
             
-            System.Xml.XmlNode DOMNode = InsertDomChildAt(NodeType.Element, 
+            InsertDomChildAt(NodeType.Element, 
                 "http://sap.com/xi/SAPGlobal/Global", "OrdinalNumberValue", index, newValue.ToString());
 
         }
