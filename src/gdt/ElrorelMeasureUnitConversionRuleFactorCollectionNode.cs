@@ -65,9 +65,9 @@ namespace gdt
 		///</summary>
 		public int GetElrorelMeasureUnitConversionRuleFactorMaxCount()
 		{
-			// 0x7fffffff is int.MaxValue. Together with a min count of 0, this makes the list
+			// Together with a min count of 0, this makes the list
 			// optional and in effect unbounded.
-			return 0x7fffffff;
+			return int.MaxValue;
 		}
 		///<summary>
 		/// MaxCount restriction for ElrorelMeasureUnitConversionRuleFactor
@@ -76,7 +76,7 @@ namespace gdt
 		{
 			get
 			{
-				return 0x7fffffff;
+				return int.MaxValue;
 			}
 		}
 		///<summary>

@@ -189,16 +189,16 @@ namespace gdt {
         }
         
         /// <summary>
-        /// 2147483647 is int.MaxValue, used as the upper bound for an element with no fixed limit.
+        /// int.MaxValue is the upper bound for an element with no fixed limit.
         /// </summary>
         public int GetValMatrixNxMCellMaxCount() {
             
-            return 2147483647;
+            return int.MaxValue;
         }
         
         public int ValMatrixNxMCellMaxCount {
             get {
-                return 2147483647;
+                return int.MaxValue;
             }
         }
         
@@ -805,12 +805,12 @@ namespace gdt {
         
         public int GetPropertyValueMaxCount() {
             
-            return 2147483647;
+            return int.MaxValue;
         }
         
         public int PropertyValueMaxCount {
             get {
-                return 2147483647;
+                return int.MaxValue;
             }
         }
         
