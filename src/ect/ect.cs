@@ -152,7 +152,7 @@ namespace ect
 		/// Constructor taking XmlDocument. This constructor can be used to create new xml element
 		/// </summary>
 		/// <param name="doc">
-		/// XmlDocment that is used to create new element
+		/// XmlDocument that is used to create new element
 		/// </param>
 		public OriginalValueType(XmlDocument doc) : base(doc)
 		{
@@ -442,7 +442,7 @@ namespace ect
 		/// Constructor taking XmlDocument. This constructor can be used to create new xml element
 		/// </summary>
 		/// <param name="doc">
-		/// XmlDocment that is used to create new element
+		/// XmlDocument that is used to create new element
 		/// </param>
 		public OverwrittenPropertyNameType(XmlDocument doc) : base(doc)
 		{
@@ -868,7 +868,7 @@ namespace ect
 		/// Constructor taking XmlDocument. This constructor can be used to create new xml element
 		/// </summary>
 		/// <param name="doc">
-		/// XmlDocment that is used to create new element
+		/// XmlDocument that is used to create new element
 		/// </param>
 		public StructureUpdateCorrectionType(XmlDocument doc) : base(doc)
 		{

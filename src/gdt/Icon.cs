@@ -50,104 +50,104 @@ namespace gdt
 		{
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ActionCode"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ActionCode", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ActionCode", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ID"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ID", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "ID", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 				// The same DOM node is wrapped here, as in GetIDAt, so the nested AdjustPrefix
 				// works on the ID element's children. The line above has already handled the ID
 				// element itself.
-				new IconID(DOMAttr).AdjustPrefix();
+				new IconID(DOMNode).AdjustPrefix();
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "GUID"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "GUID", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "GUID", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "GUID2"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "GUID2", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "GUID2", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "OriginatorReference"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "OriginatorReference", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "OriginatorReference", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 				// OriginatorReference is read as a node by GetOriginatorReferenceAt, so it is
 				// descended into the same way as ID.
-				new ElrorelOriginatorReference(DOMAttr).AdjustPrefix();
+				new ElrorelOriginatorReference(DOMNode).AdjustPrefix();
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "VersionID"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "VersionID", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "VersionID", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "RevisionID"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "RevisionID", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "RevisionID", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "CreationDateTime"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "CreationDateTime", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "CreationDateTime", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "VersionDateTime"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "VersionDateTime", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "VersionDateTime", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "RevisionDateTime"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "RevisionDateTime", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "RevisionDateTime", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "PreferredName"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "PreferredName", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "PreferredName", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 				// PreferredName, SynonymousName and AbbreviationName all share the Name wrapper,
 				// and each occurrence is descended into.
-				new Name(DOMAttr).AdjustPrefix();
+				new Name(DOMNode).AdjustPrefix();
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "SynonymousName"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "SynonymousName", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
-				new Name(DOMAttr).AdjustPrefix();
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "SynonymousName", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
+				new Name(DOMNode).AdjustPrefix();
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "AbbreviationName"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "AbbreviationName", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
-				new Name(DOMAttr).AdjustPrefix();
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "AbbreviationName", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
+				new Name(DOMNode).AdjustPrefix();
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "Filename"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "Filename", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "Filename", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "FileType"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "FileType", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "FileType", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 			// Content is the only child looked up with an empty namespace URI rather than the
@@ -156,14 +156,14 @@ namespace gdt
 			// those accessors address different elements.
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "", "Content"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "", "Content", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, false);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "", "Content", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
 			}
 
 			for (int i = 0; i < this.DomChildCount(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "PrimaryLanguage"); ++i)
 			{
-				XmlNode DOMAttr = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "PrimaryLanguage", i);
-				Altova.Xml.Node.InternalAdjustPrefix(DOMAttr, true);
+				XmlNode DOMNode = GetDomChildAt(NodeType.Element, "http://sap.com/xi/SAPGlobal/Global", "PrimaryLanguage", i);
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
 			}
 
 

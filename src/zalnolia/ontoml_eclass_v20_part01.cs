@@ -426,7 +426,7 @@ namespace zalnolia.dic2
 	{
 		return Getontoml2At(0);
 	}
-	public ontoml099schema.ONTOML_Type ontoml099schema
+	public ontoml099schema.ONTOML_Type ontoml2
 	{
 		get
 		{
