@@ -1,18 +1,18 @@
 using System;
 using System.Collections;
 using System.Xml;
-using ontoml099base.Xml;
+using Altova.Xml;
 
 namespace zalnolia
 {
-	public class schema_versionType : ontoml099base.Types.SchemaString
+	public class schema_versionType : Altova.Types.SchemaString
 	{
 		/// <summary>
 		/// The parameterless constructor does not call Validate; the value-taking ones do.
 		/// </summary>
 		public schema_versionType() : base() {}
 		public schema_versionType(string newValue) : base(newValue) { Validate(); }
-		public schema_versionType(ontoml099base.Types.SchemaString newValue) : base(newValue) { Validate(); }
+		public schema_versionType(Altova.Types.SchemaString newValue) : base(newValue) { Validate(); }
 		public void Validate()
 		{
 			
@@ -22,7 +22,7 @@ namespace zalnolia
 
 namespace zalnolia.idt2
 {
-	public class IRDI_type : ontoml099base.Types.SchemaString
+	public class IRDI_type : Altova.Types.SchemaString
 	{
 		/// <summary>
 		/// Each pattern starts with four digits and hyphen-separated segments of upper-case
@@ -41,7 +41,7 @@ namespace zalnolia.idt2
 		/// </summary>
 		public IRDI_type() : base() {}
 		public IRDI_type(string newValue) : base(newValue) { Validate(); }
-		public IRDI_type(ontoml099base.Types.SchemaString newValue) : base(newValue) { Validate(); }
+		public IRDI_type(Altova.Types.SchemaString newValue) : base(newValue) { Validate(); }
 
 		public static int GetPatternCount()
 		{
@@ -69,7 +69,7 @@ namespace zalnolia.idt2
 
 namespace zalnolia.dic2
 {
-	public class ECLASSDICTIONARY_Type : ontoml099base.Xml.Node
+	public class ECLASSDICTIONARY_Type : Altova.Xml.Node
 	{
 	public ECLASSDICTIONARY_Type() : base() { 	SetCollectionParents(); }
 	
@@ -77,9 +77,9 @@ namespace zalnolia.dic2
 	
 	public ECLASSDICTIONARY_Type(XmlNode node) : base(node) { SetCollectionParents(); }
 	
-	public ECLASSDICTIONARY_Type(ontoml099base.Xml.Node node) : base(node) { SetCollectionParents(); }
+	public ECLASSDICTIONARY_Type(Altova.Xml.Node node) : base(node) { SetCollectionParents(); }
 	
-	public ECLASSDICTIONARY_Type(ontoml099base.Xml.Document doc, string namespaceURI, string prefix, string name) : base(doc, namespaceURI, prefix, name) { SetCollectionParents(); }
+	public ECLASSDICTIONARY_Type(Altova.Xml.Document doc, string namespaceURI, string prefix, string name) : base(doc, namespaceURI, prefix, name) { SetCollectionParents(); }
 	
 	/// <summary>
 	/// Each child is matched by namespace URI and local name. Its own prefix is adjusted first,
@@ -97,7 +97,7 @@ namespace zalnolia.dic2
 		for (curNode = GetDomFirstChild(NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml"); curNode != null; curNode = GetDomNextChild(NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", curNode))
 		{
 			InternalAdjustPrefix(curNode, true);
-			new ontoml099schema.ONTOML_Type(curNode).AdjustPrefix();
+			new ontoml.ONTOML_Type(curNode).AdjustPrefix();
 		}
 		for (curNode = GetDomFirstChild(NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions"); curNode != null; curNode = GetDomNextChild(NodeType.Element, "urn:x-ontoml-extensions:schema:core", "extensions", curNode))
 		{
@@ -252,7 +252,7 @@ namespace zalnolia.dic2
 	public zalnolia.hea2.DOCUMENTHEADER_Type GetheaderValueAtCursor(XmlNode curNode)
 	{
 		if (curNode == null)
-			throw new ontoml099base.Xml.XmlException("Out of range");
+			throw new Altova.Xml.XmlException("Out of range");
 		return new zalnolia.hea2.DOCUMENTHEADER_Type(curNode);
 	}
 	/// <summary>
@@ -337,7 +337,7 @@ namespace zalnolia.dic2
 			return(nIndex < parent.ontoml2Count);
 		}
 
-		public ontoml099schema.ONTOML_Type Current
+		public ontoml.ONTOML_Type Current
 		{
 			get
 			{
@@ -397,13 +397,13 @@ namespace zalnolia.dic2
 	/// <summary>
 	/// Like Newheader, the element is detached until added.
 	/// </summary>
-	public ontoml099schema.ONTOML_Type Newontoml2()
+	public ontoml.ONTOML_Type Newontoml2()
 	{
-		return new ontoml099schema.ONTOML_Type(domNode.OwnerDocument.CreateElement("ontoml", "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml"));
+		return new ontoml.ONTOML_Type(domNode.OwnerDocument.CreateElement("ontoml", "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml"));
 	}
-	public ontoml099schema.ONTOML_Type Getontoml2At(int index)
+	public ontoml.ONTOML_Type Getontoml2At(int index)
 	{
-		return new ontoml099schema.ONTOML_Type(GetDomChildAt(NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", index));
+		return new ontoml.ONTOML_Type(GetDomChildAt(NodeType.Element, "urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", index));
 	}
 	public XmlNode GetStartingontoml2Cursor()
 	{
@@ -416,17 +416,17 @@ namespace zalnolia.dic2
 	/// <summary>
 	/// Throws on a null cursor, like the header version.
 	/// </summary>
-	public ontoml099schema.ONTOML_Type Getontoml2ValueAtCursor(XmlNode curNode)
+	public ontoml.ONTOML_Type Getontoml2ValueAtCursor(XmlNode curNode)
 	{
 		if (curNode == null)
-			throw new ontoml099base.Xml.XmlException("Out of range");
-		return new ontoml099schema.ONTOML_Type(curNode);
+			throw new Altova.Xml.XmlException("Out of range");
+		return new ontoml.ONTOML_Type(curNode);
 	}
-	public ontoml099schema.ONTOML_Type Getontoml2()
+	public ontoml.ONTOML_Type Getontoml2()
 	{
 		return Getontoml2At(0);
 	}
-	public ontoml099schema.ONTOML_Type ontoml2
+	public ontoml.ONTOML_Type ontoml2
 	{
 		get
 		{
@@ -442,15 +442,15 @@ namespace zalnolia.dic2
 	{
 		Removeontoml2At(0);
 	}
-	public XmlNode Addontoml2(ontoml099schema.ONTOML_Type newValue)
+	public XmlNode Addontoml2(ontoml.ONTOML_Type newValue)
 	{
 		return AppendDomElement("urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", newValue);
 	}
-	public void Insertontoml2At(ontoml099schema.ONTOML_Type newValue, int index)
+	public void Insertontoml2At(ontoml.ONTOML_Type newValue, int index)
 	{
 		InsertDomElementAt("urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", index , newValue);
 	}
-	public void Replaceontoml2At(ontoml099schema.ONTOML_Type newValue, int index)
+	public void Replaceontoml2At(ontoml.ONTOML_Type newValue, int index)
 	{
 		ReplaceDomElementAt("urn:iso:std:iso:is:13584:-32:ed-1:tech:xml-schema:ontoml", "ontoml", index, newValue);
 	}
@@ -580,7 +580,7 @@ namespace zalnolia.dic2
 	public zalnolia.ext2.EXTENSIONS_Type GetextensionsValueAtCursor(XmlNode curNode)
 	{
 		if (curNode == null)
-			throw new ontoml099base.Xml.XmlException("Out of range");
+			throw new Altova.Xml.XmlException("Out of range");
 		return new zalnolia.ext2.EXTENSIONS_Type(curNode);
 	}
 	public zalnolia.ext2.EXTENSIONS_Type Getextensions()

@@ -9,7 +9,7 @@ namespace zalnolia.cmn2
    /// Wraps one party element. Each accessor works on children in the common 2.0 namespace and
    /// reads the DOM on every call, so there is no cached state to keep in step.
    /// </summary>
-   public class PARTY_Type: ontoml099base.Xml.Node
+   public class PARTY_Type: Altova.Xml.Node
    { 	// sequence: name appears 1..1
 		//           organisation appears 1..1
 		//           identification appears 0..1
@@ -25,9 +25,9 @@ namespace zalnolia.cmn2
 					//DOM based constructor
 		public PARTY_Type(XmlNode node):base(node){SetCollectionParents();}
 					//object based constructor
-		public PARTY_Type(ontoml099base.Xml.Node node):base(node){SetCollectionParents();}
+		public PARTY_Type(Altova.Xml.Node node):base(node){SetCollectionParents();}
 			//file and root entity based constructor
-		public PARTY_Type(ontoml099base.Xml.Document doc,string namespaceURI,string prefix,string name):base(doc,namespaceURI,prefix,name){SetCollectionParents();}
+		public PARTY_Type(Altova.Xml.Document doc,string namespaceURI,string prefix,string name):base(doc,namespaceURI,prefix,name){SetCollectionParents();}
    /// <summary>
    /// Name and organisation hold plain text, so only their own prefix is adjusted. Identification
    /// and contact have children of their own, so each is wrapped and adjusted recursively.
@@ -81,9 +81,9 @@ namespace zalnolia.cmn2
 
 		public bool Hasname(){return this.HasDomChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "name");}
 		
-		public ontoml099base.Types.SchemaString Newname(){return new ontoml099base.Types.SchemaString();}
+		public Altova.Types.SchemaString Newname(){return new Altova.Types.SchemaString();}
 
-		public ontoml099base.Types.SchemaString GetnameAt(int index){return new ontoml099base.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "name", index)));}
+		public Altova.Types.SchemaString GetnameAt(int index){return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "name", index)));}
 
 		/// <summary>
 		/// Start here and pass each result to the advancing call until it returns null. This is the
@@ -96,13 +96,13 @@ namespace zalnolia.cmn2
 		/// A null cursor, as returned after the last match, throws rather than yielding an empty
 		/// string.
 		/// </summary>
-		public ontoml099base.Types.SchemaString GetnameValueAtCursor(XmlNode curNode) {if (curNode==null) throw new ontoml099base.Xml.XmlException("Out of range"); return new ontoml099base.Types.SchemaString(curNode.InnerText);} 
+		public Altova.Types.SchemaString GetnameValueAtCursor(XmlNode curNode) {if (curNode==null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.InnerText);} 
 
 		/// <summary>
 		/// Reads index 0 only, which matches the maximum count of one.
 		/// </summary>
-		public ontoml099base.Types.SchemaString Getname(){return GetnameAt(0);}
-		public ontoml099base.Types.SchemaString name{get{return GetnameAt(0);}}
+		public Altova.Types.SchemaString Getname(){return GetnameAt(0);}
+		public Altova.Types.SchemaString name{get{return GetnameAt(0);}}
 		
 		public void RemovenameAt(int index){RemoveDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "name",index);}
 		public void Removename(){RemovenameAt(0);}
@@ -110,17 +110,17 @@ namespace zalnolia.cmn2
 		/// A null value is skipped without error, and null is returned instead of the new node, so
 		/// callers must check the result.
 		/// </summary>
-		public XmlNode Addname(ontoml099base.Types.SchemaString newValue){if (!newValue.IsNull()) return AppendDomChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "name",newValue.ToString());return null;}
+		public XmlNode Addname(Altova.Types.SchemaString newValue){if (!newValue.IsNull()) return AppendDomChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "name",newValue.ToString());return null;}
 
 		/// <summary>
 		/// A null value makes this a silent no-op.
 		/// </summary>
-		public void InsertnameAt(ontoml099base.Types.SchemaString newValue,int index){if (!newValue.IsNull()) InsertDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "name",index,newValue.ToString());}
+		public void InsertnameAt(Altova.Types.SchemaString newValue,int index){if (!newValue.IsNull()) InsertDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "name",index,newValue.ToString());}
 		/// <summary>
 		/// There is no IsNull check here, unlike Add and Insert; the value's ToString() result is
 		/// written as it is.
 		/// </summary>
-		public void ReplacenameAt(ontoml099base.Types.SchemaString newValue,int index){ReplaceDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "name",index,newValue.ToString());}
+		public void ReplacenameAt(Altova.Types.SchemaString newValue,int index){ReplaceDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "name",index,newValue.ToString());}
 		
 		public static int GetorganisationMinCount(){return 1;}
 		
@@ -136,24 +136,24 @@ namespace zalnolia.cmn2
 
 		public bool Hasorganisation(){return this.HasDomChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation");}
 		
-		public ontoml099base.Types.SchemaString Neworganisation(){return new ontoml099base.Types.SchemaString();}
+		public Altova.Types.SchemaString Neworganisation(){return new Altova.Types.SchemaString();}
 
-		public ontoml099base.Types.SchemaString GetorganisationAt(int index){return new ontoml099base.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation", index)));}
+		public Altova.Types.SchemaString GetorganisationAt(int index){return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation", index)));}
 
 		public XmlNode GetStartingorganisationCursor() {return GetDomFirstChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation");} 
 		public XmlNode GetAdvancedorganisationCursor(XmlNode curNode)  {return GetDomNextChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation",curNode);}
 		
-		public ontoml099base.Types.SchemaString GetorganisationValueAtCursor(XmlNode curNode) {if (curNode==null) throw new ontoml099base.Xml.XmlException("Out of range"); return new ontoml099base.Types.SchemaString(curNode.InnerText);} 
+		public Altova.Types.SchemaString GetorganisationValueAtCursor(XmlNode curNode) {if (curNode==null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.InnerText);} 
 
-		public ontoml099base.Types.SchemaString Getorganisation(){return GetorganisationAt(0);}
-		public ontoml099base.Types.SchemaString organisation{get{return GetorganisationAt(0);}}
+		public Altova.Types.SchemaString Getorganisation(){return GetorganisationAt(0);}
+		public Altova.Types.SchemaString organisation{get{return GetorganisationAt(0);}}
 		
 		public void RemoveorganisationAt(int index){RemoveDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation",index);}
 		public void Removeorganisation(){RemoveorganisationAt(0);}
-		public XmlNode Addorganisation(ontoml099base.Types.SchemaString newValue){if (!newValue.IsNull()) return AppendDomChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation",newValue.ToString());return null;}
+		public XmlNode Addorganisation(Altova.Types.SchemaString newValue){if (!newValue.IsNull()) return AppendDomChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation",newValue.ToString());return null;}
 
-		public void InsertorganisationAt(ontoml099base.Types.SchemaString newValue,int index){if (!newValue.IsNull()) InsertDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation",index,newValue.ToString());}
-		public void ReplaceorganisationAt(ontoml099base.Types.SchemaString newValue,int index){ReplaceDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation",index,newValue.ToString());}
+		public void InsertorganisationAt(Altova.Types.SchemaString newValue,int index){if (!newValue.IsNull()) InsertDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation",index,newValue.ToString());}
+		public void ReplaceorganisationAt(Altova.Types.SchemaString newValue,int index){ReplaceDomChildAt(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "organisation",index,newValue.ToString());}
 		
 		public static int GetidentificationMinCount(){return 0;}
 		
@@ -181,7 +181,7 @@ namespace zalnolia.cmn2
 		public XmlNode GetStartingidentificationCursor() {return GetDomFirstChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "identification");} 
 		public XmlNode GetAdvancedidentificationCursor(XmlNode curNode)  {return GetDomNextChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "identification",curNode);}
 		
-		public zalnolia.cmn2.IDENTIFICATION_Type GetidentificationValueAtCursor(XmlNode curNode) {if (curNode==null) throw new ontoml099base.Xml.XmlException("Out of range"); return new zalnolia.cmn2.IDENTIFICATION_Type(curNode);} 
+		public zalnolia.cmn2.IDENTIFICATION_Type GetidentificationValueAtCursor(XmlNode curNode) {if (curNode==null) throw new Altova.Xml.XmlException("Out of range"); return new zalnolia.cmn2.IDENTIFICATION_Type(curNode);} 
 
 		public zalnolia.cmn2.IDENTIFICATION_Type Getidentification(){return GetidentificationAt(0);}
 		public zalnolia.cmn2.IDENTIFICATION_Type identification{get{return GetidentificationAt(0);}}
@@ -221,7 +221,7 @@ namespace zalnolia.cmn2
 		public XmlNode GetStartingcontactCursor() {return GetDomFirstChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "contact");} 
 		public XmlNode GetAdvancedcontactCursor(XmlNode curNode)  {return GetDomNextChild(NodeType.Element, "urn:eclass:xml-schema:common:2.0", "contact",curNode);}
 		
-		public zalnolia.cmn2.contactType GetcontactValueAtCursor(XmlNode curNode) {if (curNode==null) throw new ontoml099base.Xml.XmlException("Out of range"); return new zalnolia.cmn2.contactType(curNode);} 
+		public zalnolia.cmn2.contactType GetcontactValueAtCursor(XmlNode curNode) {if (curNode==null) throw new Altova.Xml.XmlException("Out of range"); return new zalnolia.cmn2.contactType(curNode);} 
 
 		public zalnolia.cmn2.contactType Getcontact(){return GetcontactAt(0);}
 		public zalnolia.cmn2.contactType contact{get{return GetcontactAt(0);}}
@@ -274,7 +274,7 @@ namespace zalnolia.cmn2
 		  	/// A new wrapper is built on each read. Reading before the first MoveNext asks for
 		  	/// index -1.
 		  	/// </summary>
-		  	public ontoml099base.Types.SchemaString Current{get{return(parent.GetnameAt(nIndex));}}
+		  	public Altova.Types.SchemaString Current{get{return(parent.GetnameAt(nIndex));}}
 		  	object IEnumerator.Current{get{	return(Current);}}
 		}	
 
@@ -292,7 +292,7 @@ namespace zalnolia.cmn2
    	  	public organisationEnumerator(PARTY_Type par){parent=par;nIndex=-1;}
 		  	public void Reset(){	nIndex=-1;}
 		  	public bool MoveNext(){nIndex++;return(nIndex<parent.organisationCount);	}
-		  	public ontoml099base.Types.SchemaString Current{get{return(parent.GetorganisationAt(nIndex));}}
+		  	public Altova.Types.SchemaString Current{get{return(parent.GetorganisationAt(nIndex));}}
 		  	object IEnumerator.Current{get{	return(Current);}}
 		}	
 
@@ -348,9 +348,9 @@ namespace zalnolia.cmn2
 					//DOM based constructor
 		public TYPEDSTRING_Type(XmlNode node):base(node){SetCollectionParents();}
 					//object based constructor
-		public TYPEDSTRING_Type(ontoml099base.Xml.Node node):base(node){SetCollectionParents();}
+		public TYPEDSTRING_Type(Altova.Xml.Node node):base(node){SetCollectionParents();}
 			//file and root entity based constructor
-		public TYPEDSTRING_Type(ontoml099base.Xml.Document doc,string namespaceURI,string prefix,string name):base(doc,namespaceURI,prefix,name){SetCollectionParents();}
+		public TYPEDSTRING_Type(Altova.Xml.Document doc,string namespaceURI,string prefix,string name):base(doc,namespaceURI,prefix,name){SetCollectionParents();}
    public override void AdjustPrefix()
    {
 			// The "type" attribute is in no namespace, so an empty URI is used. The flag is false
@@ -387,9 +387,9 @@ namespace zalnolia.cmn2
 
 		public bool Hastype2(){return this.HasDomChild(NodeType.Attribute, "", "type");}
 		
-		public ontoml099base.Types.SchemaString Newtype2(){return new ontoml099base.Types.SchemaString();}
+		public Altova.Types.SchemaString Newtype2(){return new Altova.Types.SchemaString();}
 
-		public ontoml099base.Types.SchemaString Gettype2At(int index){return new ontoml099base.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "type", index)));}
+		public Altova.Types.SchemaString Gettype2At(int index){return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "type", index)));}
 
 		public XmlNode GetStartingtype2Cursor() {return GetDomFirstChild(NodeType.Attribute, "", "type");} 
 		public XmlNode GetAdvancedtype2Cursor(XmlNode curNode)  {return GetDomNextChild(NodeType.Attribute, "", "type",curNode);}
@@ -397,20 +397,20 @@ namespace zalnolia.cmn2
 		/// <summary>
 		/// Attributes carry their text in Value; the element cursors above read InnerText instead.
 		/// </summary>
-		public ontoml099base.Types.SchemaString Gettype2ValueAtCursor(XmlNode curNode) {if (curNode==null) throw new ontoml099base.Xml.XmlException("Out of range"); return new ontoml099base.Types.SchemaString(curNode.Value);} 
+		public Altova.Types.SchemaString Gettype2ValueAtCursor(XmlNode curNode) {if (curNode==null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value);} 
 
-		public ontoml099base.Types.SchemaString Gettype2(){return Gettype2At(0);}
-		public ontoml099base.Types.SchemaString type2{get{return Gettype2At(0);}}
+		public Altova.Types.SchemaString Gettype2(){return Gettype2At(0);}
+		public Altova.Types.SchemaString type2{get{return Gettype2At(0);}}
 		
 		public void Removetype2At(int index){RemoveDomChildAt(NodeType.Attribute, "", "type",index);}
 		public void Removetype2(){Removetype2At(0);}
-		public XmlNode Addtype2(ontoml099base.Types.SchemaString newValue){if (!newValue.IsNull()) return AppendDomChild(NodeType.Attribute, "", "type",newValue.ToString());return null;}
+		public XmlNode Addtype2(Altova.Types.SchemaString newValue){if (!newValue.IsNull()) return AppendDomChild(NodeType.Attribute, "", "type",newValue.ToString());return null;}
 
 		/// <summary>
 		/// A null value inserts nothing and gives no signal.
 		/// </summary>
-		public void Inserttype2At(ontoml099base.Types.SchemaString newValue,int index){if (!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "type",index,newValue.ToString());}
-		public void Replacetype2At(ontoml099base.Types.SchemaString newValue,int index){ReplaceDomChildAt(NodeType.Attribute, "", "type",index,newValue.ToString());}
+		public void Inserttype2At(Altova.Types.SchemaString newValue,int index){if (!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "type",index,newValue.ToString());}
+		public void Replacetype2At(Altova.Types.SchemaString newValue,int index){ReplaceDomChildAt(NodeType.Attribute, "", "type",index,newValue.ToString());}
 		
 		private 	void SetCollectionParents()
 		{
@@ -430,7 +430,7 @@ namespace zalnolia.cmn2
    	  	public type2Enumerator(TYPEDSTRING_Type par){parent=par;nIndex=-1;}
 		  	public void Reset(){	nIndex=-1;}
 		  	public bool MoveNext(){nIndex++;return(nIndex<parent.type2Count);	}
-		  	public ontoml099base.Types.SchemaString Current{get{return(parent.Gettype2At(nIndex));}}
+		  	public Altova.Types.SchemaString Current{get{return(parent.Gettype2At(nIndex));}}
 		  	object IEnumerator.Current{get{	return(Current);}}
 		}	
 	}
